@@ -311,7 +311,6 @@ namespace eLiquidCalc
             // recipeBindingSource
             // 
             this.recipeBindingSource.DataSource = typeof(eLiquidCalc.Data.Recipe);
-            this.recipeBindingSource.Sort = "RecipeName";
             this.recipeBindingSource.CurrentChanged += new System.EventHandler(this.recipeBindingSource_CurrentChanged);
             // 
             // txtBase2Name

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 
 using eLiquidCalc.Data;
 using RecipeType = eLiquidCalc.Data.DBManager.RecipeType;
+using CategoryID = eLiquidCalc.Data.DBManager.RecipeCategory;
 using DevExpress.XtraReports.UI;
 using System.IO;
 
@@ -211,10 +212,10 @@ namespace eLiquidCalc
                         case (int)CategoryID.Cocktail:
                             pbRecipe.Image = Properties.Resources.cocktail;
                             break;
-                        case (int)CategoryID.BottleFlavor:
+                        case (int)CategoryID.Other:
                             pbRecipe.Image = Properties.Resources.bottles;
                             break;
-                        case (int)CategoryID.Coffee:
+                        case (int)CategoryID.Coffe:
                             pbRecipe.Image = Properties.Resources.coffee;
                             break;
                         case (int)CategoryID.Fruit:
@@ -320,10 +321,10 @@ namespace eLiquidCalc
                         case (int)CategoryID.Cocktail:
                             pbRecipe.Image = Properties.Resources.cocktail;
                             break;
-                        case (int)CategoryID.BottleFlavor:
+                        case (int)CategoryID.Other:
                             pbRecipe.Image = Properties.Resources.bottles;
                             break;
-                        case (int)CategoryID.Coffee:
+                        case (int)CategoryID.Coffe:
                             pbRecipe.Image = Properties.Resources.coffee;
                             break;
                         case (int)CategoryID.Fruit:

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace eLiquidCalc
+{
+    public partial class frmSync : Form
+    {
+    }
+}

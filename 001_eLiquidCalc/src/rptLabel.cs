@@ -1,0 +1,8 @@
+using DevExpress.XtraReports.UI;
+
+namespace eLiquidCalc
+{
+    public partial class rptLabel : XtraReport
+    {
+    }
+}
