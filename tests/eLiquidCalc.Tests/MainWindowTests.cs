@@ -1,29 +1,51 @@
+using System;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using eLiquidCalc.Data;
 using Xunit;
+using RecipeType = eLiquidCalc.Data.DBManager.RecipeType;
 
 namespace eLiquidCalc.Tests
 {
     public class MainWindowTests
     {
-        [Fact]
-        public void StartOpensOwnBookAndNextStartReturnsToWindowBookAndRecipe()
+        private static frmMain Open(params Recipe[] recipes)
         {
             TestSupport.NewDatabase();
             Registry.WriteKey("ShowRecipes", "Own");
             Registry.WriteKey("LastRecipeGUID", "");
-            Program.DC.Recipes.InsertOnSubmit(new Recipe("Own A"));
-            Program.DC.Recipes.InsertOnSubmit(new Recipe("Imported B") { RecipeType = (int)DBManager.RecipeType.Imported });
-            Recipe imported = new Recipe("Imported C") { RecipeType = (int)DBManager.RecipeType.Imported };
-            Program.DC.Recipes.InsertOnSubmit(imported);
+            Program.DC.Recipes.InsertAllOnSubmit(recipes);
             Program.DC.SubmitChanges();
+            frmMain form = new frmMain();
+            form.Show();
+            return form;
+        }
 
-            using (frmMain form = new frmMain())
+        private static Recipe Current(frmMain form)
+        {
+            return (Recipe)TestSupport.Get<BindingSource>(form, "recipeBindingSource").Current;
+        }
+
+        private static Recipe Imported(string name)
+        {
+            return new Recipe(name) { RecipeType = (int)RecipeType.Imported };
+        }
+
+        private static void Enter(frmMain form, string control, decimal value)
+        {
+            TestSupport.Get<NumericUpDown>(form, control).Value = value;
+            TestSupport.Call(form, control + "_Validated", form, EventArgs.Empty);
+        }
+
+        [Fact]
+        public void StartOpensOwnBookAndNextStartReturnsToWindowBookAndRecipe()
+        {
+            Recipe imported = Imported("Imported C");
+            using (frmMain form = Open(new Recipe("Own A"), Imported("Imported B"), imported))
             {
-                form.Show();
-                Assert.Equal("Own A", ((Recipe)TestSupport.Get<BindingSource>(form, "recipeBindingSource").Current).RecipeName);
+                Assert.Equal("Own A", Current(form).RecipeName);
                 TestSupport.Click(form, "mnuShowImportedRecipes_Click");
                 TestSupport.Get<BindingSource>(form, "recipeBindingSource").Position = 1;
                 form.Location = new Point(123, 45);
@@ -35,7 +57,220 @@ namespace eLiquidCalc.Tests
                 form.Show();
                 Assert.Equal(new Point(123, 45), form.Location);
                 Assert.True(TestSupport.Get<ToolStripMenuItem>(form, "mnuShowImportedRecipes").Checked);
-                Assert.Equal(imported.RecipeGUID, ((Recipe)TestSupport.Get<BindingSource>(form, "recipeBindingSource").Current).RecipeGUID);
+                Assert.Equal(imported.RecipeGUID, Current(form).RecipeGUID);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void ChangingInputsRecalculatesTheMixAndEditsAreKeptAfterRestart()
+        {
+            using (frmMain form = Open(new Recipe("Mix")))
+            {
+                Enter(form, "txtQtyToMake", 20);
+                Assert.Equal(3.33, Current(form).ResultNicBaseML);
+                Enter(form, "txtNicPGPct", 60);
+                Assert.Equal(40m, TestSupport.Get<NumericUpDown>(form, "txtNicVGPct").Value);
+                Enter(form, "txtBase1VGPct", 80);
+                Assert.Equal(20, Current(form).Base1PGPct);
+                Enter(form, "txtDesiredVGPct", 50);
+                Assert.Equal(Current(form).VgPctColor, TestSupport.Get<Label>(form, "lblResultVGPct").ForeColor);
+                Assert.Equal(Color.Red, Current(form).VgPctColor);
+                form.Close();
+            }
+            TestSupport.Reopen();
+            Recipe stored = Program.DC.Recipes.Single();
+            Assert.Equal(new double?[] { 20, 60, 40, 20, 80, 50 },
+                new[] { stored.DesiredQtyML, stored.NicotinBasePGPct, stored.NicotinBaseVGPct, stored.Base1PGPct, stored.Base1VGPct, stored.DesiredVgPct });
+        }
+
+        [Fact]
+        public void WaterAndAromasAreHeldToHundredPercent()
+        {
+            using (frmMain form = Open(new Recipe("Mix") { DesiredWaterPct = 60, Aroma1Pct = 25 }))
+            {
+                NumericUpDown aroma2 = TestSupport.Get<NumericUpDown>(form, "txtAroma2Pct");
+                aroma2.Value = 20;
+                var e = new System.ComponentModel.CancelEventArgs();
+                TestSupport.Call(form, "Quantities_Validating", aroma2, e);
+                Assert.Equal(15m, aroma2.Value);
+                Assert.False(e.Cancel);
+
+                Current(form).Aroma3Pct = 30;
+                TestSupport.Call(form, "Quantities_Validating", aroma2, e);
+                Assert.True(e.Cancel);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void NewRecipeAndNewRecipeFromTheCurrentOne()
+        {
+            using (frmMain form = Open(new Recipe("Base") { Aroma1Name = "Eper", Aroma1Pct = 5 }))
+            {
+                TestSupport.Call(form, "frmMain_KeyUp", form, new KeyEventArgs(Keys.Insert));
+                Assert.True(TestSupport.Get<ContextMenuStrip>(form, "addNewMenu").Visible);
+                TestSupport.Get<ContextMenuStrip>(form, "addNewMenu").Close();
+
+                TestSupport.Click(form, "mnuDuplicate_Click");
+                Assert.Equal("Base (másolat)", Current(form).RecipeName);
+                Assert.Equal("Eper", Current(form).Aroma1Name);
+
+                TestSupport.Click(form, "mnuAddNew_Click");
+                Assert.Equal("Új recept", Current(form).RecipeName);
+                Assert.Equal(3, Program.DC.Recipes.Count(R => R.RecipeType == (int)RecipeType.Own));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void DeleteAsksFirstAndRemovesOnlyAfterYes()
+        {
+            using (frmMain form = Open(new Recipe("A"), new Recipe("B")))
+            {
+                string[] asked = TestSupport.Answering(DialogResult.No, () => TestSupport.Call(form, "frmMain_KeyUp", form, new KeyEventArgs(Keys.Delete)));
+                Assert.Contains(asked, T => T.Contains("Biztosan törli a receptet?"));
+                Assert.Equal(2, Program.DC.Recipes.Count());
+
+                TestSupport.Answering(DialogResult.Yes, () => TestSupport.Click(form, "btnDelete_Click"));
+                Assert.Equal("B", Program.DC.Recipes.Single().RecipeName);
+                Assert.Equal("B", Current(form).RecipeName);
+                form.Close();
+            }
+            Assert.Equal("B", TestSupport.Reopen().Recipes.Single().RecipeName);
+        }
+
+        [Fact]
+        public void RatingWithTheMouseIsClampedToTen()
+        {
+            using (frmMain form = Open(new Recipe("A")))
+            {
+                PictureBox rating = TestSupport.Get<PictureBox>(form, "pbRating");
+                TestSupport.Call(form, "pbRating_MouseUp", rating, new MouseEventArgs(MouseButtons.Left, 1, 85, 5, 0));
+                Assert.Equal(5, Current(form).UserRating);
+                TestSupport.Call(form, "pbRating_MouseUp", rating, new MouseEventArgs(MouseButtons.Left, 1, 300, 5, 0));
+                Assert.Equal(10, Current(form).UserRating);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void ToolsMenuSwitchesBetweenOwnAndOtherBook()
+        {
+            using (frmMain form = Open(new Recipe("Own"), Imported("Other 2"), Imported("Other 1")))
+            {
+                TestSupport.Click(form, "mnuShowImportedRecipes_Click");
+                Assert.Equal(new[] { "Other 1", "Other 2" }, TestSupport.Get<BindingSource>(form, "recipeBindingSource").Cast<Recipe>().Select(R => R.RecipeName));
+                Assert.True(TestSupport.Get<Button>(form, "btnCopyToOwnRecipeBook").Visible);
+                TestSupport.Click(form, "mnuShowOwnRecipes_Click");
+                Assert.Equal("Own", Current(form).RecipeName);
+                Assert.True(TestSupport.Get<ToolStripMenuItem>(form, "mnuShowOwnRecipes").Checked);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void ImportReportsTheCountAndReplacesARecipeImportedBefore()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            Directory.CreateDirectory(folder);
+            string[] lines = { "18", "0", "30", "0", "5,5", "4.5", "0", "0", "0", "Eper", "Vanília", "", "", "", "x", "70" };
+            File.WriteAllLines(Path.Combine(folder, "Epres.rec"), lines);
+            File.WriteAllLines(Path.Combine(folder, "Masik.rec"), lines.Take(3));
+            using (frmMain form = Open(Imported("Epres")))
+            {
+                string[] said = TestSupport.Answering(DialogResult.OK, () => ImportFiles(form, folder, "Epres.rec", "Masik.rec"));
+                Assert.Contains(said, T => T.Contains("2 recept importálva."));
+                Recipe epres = Program.DC.Recipes.Single(R => R.RecipeName == "Epres");
+                Assert.Equal(new double?[] { 18, 30, 5.5, 4.5, 70, 16 }, new[] { epres.NicotinBaseStrength, epres.DesiredQtyML, epres.Aroma1Pct, epres.Aroma2Pct, epres.DesiredVgPct, epres.DesiredNicStrength });
+                Assert.Equal("Vanília", epres.Aroma2Name);
+                Assert.True(TestSupport.Get<ToolStripMenuItem>(form, "mnuShowImportedRecipes").Checked);
+                Assert.Equal(2, TestSupport.Get<BindingSource>(form, "recipeBindingSource").Count);
+                form.Close();
+            }
+        }
+
+        /// <summary>
+        /// Runs the import menu item, choosing the files in Mono's open dialog.
+        /// </summary>
+        private static void ImportFiles(frmMain form, string folder, params string[] files)
+        {
+            OpenFileDialog dialog = TestSupport.Get<OpenFileDialog>(form, "openRecipesDialog");
+            dialog.InitialDirectory = folder;
+            EventHandler choose = null;
+            choose = (s, e) =>
+            {
+                if (!Application.OpenForms.Cast<Form>().Any(F => F.Modal && F.GetType().Name == "DialogForm")) return;
+                Application.Idle -= choose;
+                TestSupport.Get<ComboBox>(dialog, "fileNameComboBox").Text = string.Join(" ", files.Select(F => "\"" + F + "\""));
+                TestSupport.Get<Button>(dialog, "openSaveButton").PerformClick();
+            };
+            Application.Idle += choose;
+            TestSupport.Click(form, "mnuImportRecipes_Click");
+        }
+
+        [Fact]
+        public void DeleteAllImportedRecipesKeepsTheOwnBook()
+        {
+            using (frmMain form = Open(new Recipe("Own"), Imported("Other 1"), Imported("Other 2")))
+            {
+                TestSupport.Click(form, "mnuShowImportedRecipes_Click");
+                TestSupport.Answering(DialogResult.Yes, () => TestSupport.Click(form, "mnuDeleteImportedRecipes_Click"));
+                Assert.Equal("Own", Program.DC.Recipes.Single().RecipeName);
+                Assert.Equal(0, TestSupport.Get<BindingSource>(form, "recipeBindingSource").Count);
+                Assert.False(TestSupport.Get<GroupBox>(form, "gbBaseData").Enabled);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void CopyFromTheOtherBookMakesAnOwnRecipe()
+        {
+            Recipe other = Imported("Other");
+            other.Aroma1Name = "Menta";
+            using (frmMain form = Open(other))
+            {
+                TestSupport.Click(form, "mnuShowImportedRecipes_Click");
+                TestSupport.Answering(DialogResult.Yes, () => TestSupport.Click(form, "btnCopyToOwnRecipeBook_Click"));
+                Recipe copy = Program.DC.Recipes.Single(R => R.RecipeType == (int)RecipeType.Own);
+                Assert.Equal("Other", copy.RecipeName);
+                Assert.Equal("Menta", copy.Aroma1Name);
+                Assert.True(TestSupport.Get<ToolStripMenuItem>(form, "mnuShowOwnRecipes").Checked);
+                Assert.Equal(copy, Current(form));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void CommentPanelTogglesAndCategoryPictureFollowsTheCategory()
+        {
+            using (frmMain form = Open(new Recipe("A")))
+            {
+                TestSupport.Click(form, "btnUpDown_Click");
+                Assert.True(TestSupport.Get<GroupBox>(form, "gbComments").Visible);
+                Assert.False(TestSupport.Get<GroupBox>(form, "gbCalculatedData").Visible);
+
+                Current(form).Category = (int)DBManager.RecipeCategory.Dessert;
+                TestSupport.Call(form, "cmbCategory_Validated", form, EventArgs.Empty);
+                PictureBox picture = TestSupport.Get<PictureBox>(form, "pbRecipe");
+                Assert.Equal(Properties.Resources.dessert.GetPixel(0, 0), ((Bitmap)picture.Image).GetPixel(0, 0));
+                Current(form).Category = (int)DBManager.RecipeCategory.Other;
+                TestSupport.Call(form, "cmbCategory_Validated", form, EventArgs.Empty);
+                Assert.Equal(Properties.Resources.bottles.GetPixel(0, 0), ((Bitmap)picture.Image).GetPixel(0, 0));
+
+                TestSupport.Click(form, "btnUpDown_Click");
+                Assert.True(TestSupport.Get<GroupBox>(form, "gbCalculatedData").Visible);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void AboutDialogShowsTheVersion()
+        {
+            using (frmMain form = Open())
+            {
+                string[] shown = TestSupport.Answering(DialogResult.OK, () => TestSupport.Click(form, "mnuAbout_Click"));
+                Assert.Contains(shown, T => T.Contains("Verzió 1.0.0") && T.Contains("Névjegy"));
                 form.Close();
             }
         }

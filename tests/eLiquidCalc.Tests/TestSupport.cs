@@ -52,7 +52,9 @@ namespace eLiquidCalc.Tests
 
         public static T Get<T>(object target, string field)
         {
-            return (T)target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
+            Type type = target.GetType();
+            while (type.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public) == null) type = type.BaseType;
+            return (T)type.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
         }
 
         public static void Click(object form, string handler)
@@ -73,8 +75,10 @@ namespace eLiquidCalc.Tests
                 {
                     foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                     {
-                        if (!form.Modal) continue;
-                        texts.Add(string.Join("\n", AllControls(form).OfType<Label>().Select(L => L.Text).Concat(new[] { form.Text })));
+                        if (!form.Modal || form.GetType().Name == "DialogForm") continue;
+                        FieldInfo message = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        texts.Add(string.Join("\n", AllControls(form).OfType<Label>().Select(L => L.Text)
+                            .Concat(new[] { form.Text, message == null ? "" : (string)message.GetValue(form) })));
                         form.DialogResult = answer;
                     }
                 };
