@@ -26,7 +26,8 @@ namespace eLiquidCalc
         }
 
         /// <summary>
-        /// Draws the page into the preview at 100 dots per inch, the report's own unit. The page
+        /// Draws the page into the preview at 100 dots per inch, the report's own unit (Mono's
+        /// PrintPreviewControl shows nothing without an installed printer). The page
         /// number is clamped to the report: with three pages, 7 becomes 2.
         /// </summary>
         private void ShowPage(int newPage)

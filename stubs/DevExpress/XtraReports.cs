@@ -1,7 +1,7 @@
 // Stand-in for the report classes of the DevExpress component library, which is not served here:
 // a report that lays one label per item of its data source out on A4 pages and draws the pages,
-// on any Graphics for a preview and through System.Drawing.Printing for print. A subclass says what text a label
-// holds and how big a label is.
+// on any Graphics for a preview and through System.Drawing.Printing for print. A subclass says
+// what text a label holds and how big a label is.
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
