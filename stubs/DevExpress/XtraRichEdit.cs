@@ -1,6 +1,9 @@
 // Stand-in for the rich-edit control of the DevExpress component library, which is not served
-// here: only the members that frmSharedRecipes uses.
+// here: only the members that frmSharedRecipes uses. The HtmlText is shown as its plain text in a
+// multi-line text box.
 using System.Drawing;
+using System.Net;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraRichEdit
@@ -46,6 +49,33 @@ namespace DevExpress.XtraRichEdit
 
     public class RichEditControl : Control
     {
+        private readonly TextBox box = new TextBox { Dock = DockStyle.Fill, Multiline = true, ScrollBars = ScrollBars.Vertical };
+        private string htmlText;
+
+        public RichEditControl()
+        {
+            Controls.Add(box);
+        }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            box.ReadOnly = ReadOnly;
+            box.BackColor = Views.SimpleView.BackColor.IsEmpty ? SystemColors.Window : Views.SimpleView.BackColor;
+            if (Appearance.Text.Font != null) box.Font = Appearance.Text.Font;
+        }
+
+        public string HtmlText
+        {
+            get { return htmlText; }
+            set
+            {
+                htmlText = value;
+                string text = Regex.Replace(value ?? "", @"\s*(<br\s*/?>|</p>|</div>|</li>)\s*", "\r\n", RegexOptions.IgnoreCase);
+                box.Text = WebUtility.HtmlDecode(Regex.Replace(text, "<[^>]*>", "")).Trim();
+            }
+        }
+
         public RichEditViewType ActiveViewType { get; set; }
         public RichEditAppearance Appearance { get; } = new RichEditAppearance();
         public XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
@@ -53,6 +83,5 @@ namespace DevExpress.XtraRichEdit
         public RichEditViews Views { get; } = new RichEditViews();
         public bool ReadOnly { get; set; }
         public bool ShowCaretInReadOnly { get; set; }
-        public string HtmlText { get; set; }
     }
 }
