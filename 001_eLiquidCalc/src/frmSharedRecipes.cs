@@ -477,6 +477,7 @@ namespace eLiquidCalc
         private void txtNicPGPct_Validated(object sender, EventArgs e)
         {
             var recipe = (Recipe)this.recipeBindingSource.Current;
+            if (recipe == null) return;
             // The control's value is written into the recipe first so the complement is computed
             // from the value just entered. For example, PG 70 gives VG 30, and a null counts as 0.
             txtNicPGPct.DataBindings["Value"].WriteValue();
@@ -488,6 +489,7 @@ namespace eLiquidCalc
         private void txtNicVGPct_Validated(object sender, EventArgs e)
         {
             var recipe = (Recipe)this.recipeBindingSource.Current;
+            if (recipe == null) return;
             txtNicVGPct.DataBindings["Value"].WriteValue();
             recipe.NicotinBasePGPct = 100 - (recipe.NicotinBaseVGPct.HasValue ? recipe.NicotinBaseVGPct.Value : 0);
             this.txtNicPGPct.Value = Convert.ToDecimal(recipe.NicotinBasePGPct.Value);
@@ -496,6 +498,7 @@ namespace eLiquidCalc
         private void txtBase1PGPct_Validated(object sender, EventArgs e)
         {
             var recipe = (Recipe)this.recipeBindingSource.Current;
+            if (recipe == null) return;
             txtBase1PGPct.DataBindings["Value"].WriteValue();
             recipe.Base1VGPct = 100 - (recipe.Base1PGPct.HasValue ? recipe.Base1PGPct.Value : 0);
             this.txtBase1VGPct.Value = Convert.ToDecimal(recipe.Base1VGPct.Value);
@@ -504,6 +507,7 @@ namespace eLiquidCalc
         private void txtBase1VGPct_Validated(object sender, EventArgs e)
         {
             var recipe = (Recipe)this.recipeBindingSource.Current;
+            if (recipe == null) return;
             txtBase1VGPct.DataBindings["Value"].WriteValue();
             recipe.Base1PGPct = 100 - (recipe.Base1VGPct.HasValue ? recipe.Base1VGPct.Value : 0);
             this.txtBase1PGPct.Value = Convert.ToDecimal(recipe.Base1PGPct.Value);
@@ -512,6 +516,7 @@ namespace eLiquidCalc
         private void txtBase2PGPct_Validated(object sender, EventArgs e)
         {
             var recipe = (Recipe)this.recipeBindingSource.Current;
+            if (recipe == null) return;
             txtBase2PGPct.DataBindings["Value"].WriteValue();
             recipe.Base2VGPct = 100 - (recipe.Base2PGPct.HasValue ? recipe.Base2PGPct.Value : 0);
             this.txtBase2VGPct.Value = Convert.ToDecimal(recipe.Base2VGPct.Value);
@@ -520,6 +525,7 @@ namespace eLiquidCalc
         private void txtBase2VGPct_Validated(object sender, EventArgs e)
         {
             var recipe = (Recipe)this.recipeBindingSource.Current;
+            if (recipe == null) return;
             txtBase2VGPct.DataBindings["Value"].WriteValue();
             recipe.Base2PGPct = 100 - (recipe.Base2VGPct.HasValue ? recipe.Base2VGPct.Value : 0);
             this.txtBase2PGPct.Value = Convert.ToDecimal(recipe.Base2PGPct);
