@@ -63,9 +63,9 @@ namespace eLiquidCalc.Tests
             {
                 form.Show();
                 SetCounts(form, "0", "0");
-                Assert.Equal(new[] { Properties.Resources.Warning }, TestSupport.Answering(DialogResult.OK, () => Click(form, "btnOK")));
+                Assert.Equal(new[] { Properties.Resources.Warning + "\nNincs kiválasztva egy címke sem." }, TestSupport.Answering(DialogResult.OK, () => Click(form, "btnOK")));
                 SetCounts(form, "2", "x");
-                Assert.Equal(new[] { Properties.Resources.ErrorTitle }, TestSupport.Answering(DialogResult.OK, () => Click(form, "btnOK")));
+                Assert.Equal(new[] { Properties.Resources.ErrorTitle + "\nHibás címkeszám: Menta" }, TestSupport.Answering(DialogResult.OK, () => Click(form, "btnOK")));
                 Assert.Equal(DialogResult.None, form.DialogResult);
                 Assert.Empty(Program.PrintRecipes);
             }
@@ -77,7 +77,7 @@ namespace eLiquidCalc.Tests
             using (frmCustomLabels form = new frmCustomLabels { RecipeBook = new List<Recipe>() })
             {
                 form.Show();
-                Assert.Equal(new[] { Properties.Resources.Warning }, TestSupport.Answering(DialogResult.OK, () => Click(form, "btnOK")));
+                Assert.Equal(new[] { Properties.Resources.Warning + "\nNincs kiválasztott recept." }, TestSupport.Answering(DialogResult.OK, () => Click(form, "btnOK")));
                 Assert.Equal(DialogResult.None, form.DialogResult);
                 Assert.Empty(Program.PrintRecipes);
             }

@@ -60,7 +60,7 @@ namespace eLiquidCalc.Tests
                 form.Show();
                 var recipe = (Recipe)Source(form).Current;
                 string[] texts = TestSupport.Answering(DialogResult.OK, () => TestSupport.Click(form, "btnShareRecipe_Click"));
-                Assert.Equal(new[] { Properties.Resources.Warning }, texts);
+                Assert.Equal(new[] { Properties.Resources.Warning + "\n" + Properties.Resources.SpecifyCategory }, texts);
                 Assert.True(TestSupport.Get<GroupBox>(form, "gbComments").Visible);
                 Assert.Null(Shared());
 
@@ -88,7 +88,7 @@ namespace eLiquidCalc.Tests
                 form.Show();
                 own.Aroma1Name = "Menta";
                 string[] texts = TestSupport.Answering(DialogResult.Yes, () => TestSupport.Click(form, "btnShareRecipe_Click"));
-                Assert.Equal(new[] { Properties.Resources.Warning }, texts);
+                Assert.Equal(new[] { Properties.Resources.Warning + "\n" + Properties.Resources.RecipeAlreadyShared }, texts);
                 form.Close();
             }
             Assert.NotEqual("Menta", copy.Aroma1Name);
