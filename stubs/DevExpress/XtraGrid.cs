@@ -267,6 +267,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 source.ListChanged += Source_ListChanged;
                 source.PositionChanged += (s, e) => ShowPosition();
+                table.Disposed += (s, e) => source.ListChanged -= Source_ListChanged;
             }
             Fill();
         }
