@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using eLiquidCalc.Data;
 
@@ -41,6 +42,40 @@ namespace eLiquidCalc
             {
                 Type underlyingType = Nullable.GetUnderlyingType(destinationType);
                 return underlyingType != null ? Convert.ChangeType(value, underlyingType) : base.ConvertTo(context, culture, value, destinationType);
+            }
+        }
+
+        /// <summary>
+        /// Mono's Binding follows the current item's position but not its ItemChanged as .NET's
+        /// does, so a value that the code changes on the current recipe (the results of Calculate,
+        /// the rating pictures) would not be shown; this reads the form's bindings of the source
+        /// again, once the changes of the current item are made.
+        /// </summary>
+        internal static void FollowCurrentItemChanges(BindingSource source, Control form)
+        {
+            bool pending = false;
+            source.ListChanged += (s, e) =>
+            {
+                if (pending || e.ListChangedType != ListChangedType.ItemChanged || e.NewIndex != source.Position || !form.IsHandleCreated)
+                    return;
+                pending = true;
+                form.BeginInvoke((Action)(() =>
+                {
+                    pending = false;
+                    foreach (Binding binding in Bindings(form).Where(B => B.DataSource == source).ToList())
+                        binding.ReadValue();
+                }));
+            };
+        }
+
+        private static IEnumerable<Binding> Bindings(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                foreach (Binding binding in control.DataBindings)
+                    yield return binding;
+                foreach (Binding binding in Bindings(control))
+                    yield return binding;
             }
         }
 

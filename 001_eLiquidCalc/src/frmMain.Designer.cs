@@ -344,7 +344,6 @@ namespace eLiquidCalc
             this.txtDesiredWaterPct.Name = "txtDesiredWaterPct";
             this.txtDesiredWaterPct.Size = new System.Drawing.Size(52, 20);
             this.txtDesiredWaterPct.TabIndex = 10;
-            this.txtDesiredWaterPct.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.formToolTip.SetToolTip(this.txtDesiredWaterPct, "Ha vizet is kívánsz a folyadékhoz keverni, itt add meg a százalékot.");
             this.txtDesiredWaterPct.Validated += new System.EventHandler(this.txtDesiredWaterPct_Validated);
             this.txtDesiredWaterPct.Validating += new System.ComponentModel.CancelEventHandler(this.Quantities_Validating);
@@ -412,7 +411,6 @@ namespace eLiquidCalc
             this.txtQtyToMake.Name = "txtQtyToMake";
             this.txtQtyToMake.Size = new System.Drawing.Size(52, 20);
             this.txtQtyToMake.TabIndex = 25;
-            this.txtQtyToMake.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtQtyToMake.Validated += new System.EventHandler(this.txtQtyToMake_Validated);
             // 
             // label21
@@ -436,7 +434,6 @@ namespace eLiquidCalc
             this.txtTargetNicStrength.Name = "txtTargetNicStrength";
             this.txtTargetNicStrength.Size = new System.Drawing.Size(52, 20);
             this.txtTargetNicStrength.TabIndex = 23;
-            this.txtTargetNicStrength.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.formToolTip.SetToolTip(this.txtTargetNicStrength, "A kész folyadék kívánt nikotin-koncentrációja (mg/ml).");
             this.txtTargetNicStrength.Validated += new System.EventHandler(this.txtTargetNicStrength_Validated);
             // 
@@ -483,7 +480,6 @@ namespace eLiquidCalc
             this.txtAroma5Pct.Name = "txtAroma5Pct";
             this.txtAroma5Pct.Size = new System.Drawing.Size(52, 20);
             this.txtAroma5Pct.TabIndex = 20;
-            this.txtAroma5Pct.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtAroma5Pct.Validated += new System.EventHandler(this.txtAroma5Pct_Validated);
             this.txtAroma5Pct.Validating += new System.ComponentModel.CancelEventHandler(this.Quantities_Validating);
             // 
@@ -519,7 +515,6 @@ namespace eLiquidCalc
             this.txtAroma4Pct.Name = "txtAroma4Pct";
             this.txtAroma4Pct.Size = new System.Drawing.Size(52, 20);
             this.txtAroma4Pct.TabIndex = 18;
-            this.txtAroma4Pct.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtAroma4Pct.Validated += new System.EventHandler(this.txtAroma4Pct_Validated);
             this.txtAroma4Pct.Validating += new System.ComponentModel.CancelEventHandler(this.Quantities_Validating);
             // 
@@ -532,7 +527,6 @@ namespace eLiquidCalc
             this.txtAromaDropsPerML.Name = "txtAromaDropsPerML";
             this.txtAromaDropsPerML.Size = new System.Drawing.Size(49, 20);
             this.txtAromaDropsPerML.TabIndex = 22;
-            this.txtAromaDropsPerML.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.formToolTip.SetToolTip(this.txtAromaDropsPerML, "Egy milliliternyi aroma cseppszáma.");
             this.txtAromaDropsPerML.Validated += new System.EventHandler(this.txtAromaDropsPerML_Validated);
             // 
@@ -589,7 +583,6 @@ namespace eLiquidCalc
             this.txtAroma1Pct.Name = "txtAroma1Pct";
             this.txtAroma1Pct.Size = new System.Drawing.Size(52, 20);
             this.txtAroma1Pct.TabIndex = 12;
-            this.txtAroma1Pct.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtAroma1Pct.Validated += new System.EventHandler(this.txtAroma1Pct_Validated);
             this.txtAroma1Pct.Validating += new System.ComponentModel.CancelEventHandler(this.Quantities_Validating);
             // 
@@ -626,7 +619,6 @@ namespace eLiquidCalc
             this.txtAroma2Pct.Name = "txtAroma2Pct";
             this.txtAroma2Pct.Size = new System.Drawing.Size(52, 20);
             this.txtAroma2Pct.TabIndex = 14;
-            this.txtAroma2Pct.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtAroma2Pct.Validated += new System.EventHandler(this.txtAroma2Pct_Validated);
             this.txtAroma2Pct.Validating += new System.ComponentModel.CancelEventHandler(this.Quantities_Validating);
             // 
@@ -663,7 +655,6 @@ namespace eLiquidCalc
             this.txtAroma3Pct.Name = "txtAroma3Pct";
             this.txtAroma3Pct.Size = new System.Drawing.Size(52, 20);
             this.txtAroma3Pct.TabIndex = 16;
-            this.txtAroma3Pct.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtAroma3Pct.Validated += new System.EventHandler(this.txtAroma3Pct_Validated);
             this.txtAroma3Pct.Validating += new System.ComponentModel.CancelEventHandler(this.Quantities_Validating);
             // 
@@ -707,7 +698,6 @@ namespace eLiquidCalc
             this.txtBaseDropsPerML.Name = "txtBaseDropsPerML";
             this.txtBaseDropsPerML.Size = new System.Drawing.Size(49, 20);
             this.txtBaseDropsPerML.TabIndex = 21;
-            this.txtBaseDropsPerML.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.formToolTip.SetToolTip(this.txtBaseDropsPerML, resources.GetString("txtBaseDropsPerML.ToolTip"));
             this.txtBaseDropsPerML.Validated += new System.EventHandler(this.txtBaseDropsPerML_Validated);
             // 
@@ -719,7 +709,6 @@ namespace eLiquidCalc
             this.txtBase2VGPct.Name = "txtBase2VGPct";
             this.txtBase2VGPct.Size = new System.Drawing.Size(45, 20);
             this.txtBase2VGPct.TabIndex = 9;
-            this.txtBase2VGPct.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtBase2VGPct.Validated += new System.EventHandler(this.txtBase2VGPct_Validated);
             // 
             // txtBase2PGPct
@@ -730,7 +719,6 @@ namespace eLiquidCalc
             this.txtBase2PGPct.Name = "txtBase2PGPct";
             this.txtBase2PGPct.Size = new System.Drawing.Size(45, 20);
             this.txtBase2PGPct.TabIndex = 8;
-            this.txtBase2PGPct.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtBase2PGPct.Validated += new System.EventHandler(this.txtBase2PGPct_Validated);
             // 
             // txtBase1VGPct
@@ -741,7 +729,6 @@ namespace eLiquidCalc
             this.txtBase1VGPct.Name = "txtBase1VGPct";
             this.txtBase1VGPct.Size = new System.Drawing.Size(45, 20);
             this.txtBase1VGPct.TabIndex = 6;
-            this.txtBase1VGPct.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtBase1VGPct.Validated += new System.EventHandler(this.txtBase1VGPct_Validated);
             // 
             // txtBase1PGPct
@@ -752,7 +739,6 @@ namespace eLiquidCalc
             this.txtBase1PGPct.Name = "txtBase1PGPct";
             this.txtBase1PGPct.Size = new System.Drawing.Size(45, 20);
             this.txtBase1PGPct.TabIndex = 5;
-            this.txtBase1PGPct.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtBase1PGPct.Validated += new System.EventHandler(this.txtBase1PGPct_Validated);
             // 
             // txtNicStrength
@@ -764,7 +750,6 @@ namespace eLiquidCalc
             this.txtNicStrength.Name = "txtNicStrength";
             this.txtNicStrength.Size = new System.Drawing.Size(52, 20);
             this.txtNicStrength.TabIndex = 4;
-            this.txtNicStrength.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.formToolTip.SetToolTip(this.txtNicStrength, "A nikotinos alap nikotin-koncentrációja (mg/ml).");
             this.txtNicStrength.Validated += new System.EventHandler(this.txtNicStrength_Validated);
             // 
@@ -786,7 +771,6 @@ namespace eLiquidCalc
             this.txtNicVGPct.Name = "txtNicVGPct";
             this.txtNicVGPct.Size = new System.Drawing.Size(45, 20);
             this.txtNicVGPct.TabIndex = 3;
-            this.txtNicVGPct.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtNicVGPct.Validated += new System.EventHandler(this.txtNicVGPct_Validated);
             // 
             // txtNicPGPct
@@ -797,7 +781,6 @@ namespace eLiquidCalc
             this.txtNicPGPct.Name = "txtNicPGPct";
             this.txtNicPGPct.Size = new System.Drawing.Size(45, 20);
             this.txtNicPGPct.TabIndex = 2;
-            this.txtNicPGPct.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtNicPGPct.Validated += new System.EventHandler(this.txtNicPGPct_Validated);
             // 
             // label2
@@ -818,7 +801,6 @@ namespace eLiquidCalc
             this.txtDesiredVGPct.Name = "txtDesiredVGPct";
             this.txtDesiredVGPct.Size = new System.Drawing.Size(52, 20);
             this.txtDesiredVGPct.TabIndex = 24;
-            this.txtDesiredVGPct.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtDesiredVGPct.Validated += new System.EventHandler(this.txtDesiredVGPct_Validated);
             // 
             // label6

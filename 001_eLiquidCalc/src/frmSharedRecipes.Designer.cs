@@ -282,7 +282,6 @@ namespace eLiquidCalc
             this.txtDesiredWaterPct.ReadOnly = true;
             this.txtDesiredWaterPct.Size = new System.Drawing.Size(52, 20);
             this.txtDesiredWaterPct.TabIndex = 10;
-            this.txtDesiredWaterPct.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtDesiredWaterPct.Validating += new System.ComponentModel.CancelEventHandler(this.Quantities_Validating);
             // 
             // label27
@@ -363,7 +362,6 @@ namespace eLiquidCalc
             this.txtQtyToMake.ReadOnly = true;
             this.txtQtyToMake.Size = new System.Drawing.Size(52, 20);
             this.txtQtyToMake.TabIndex = 25;
-            this.txtQtyToMake.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // label21
             // 
@@ -402,7 +400,6 @@ namespace eLiquidCalc
             this.txtTargetNicStrength.ReadOnly = true;
             this.txtTargetNicStrength.Size = new System.Drawing.Size(52, 20);
             this.txtTargetNicStrength.TabIndex = 23;
-            this.txtTargetNicStrength.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // label28
             // 
@@ -456,7 +453,6 @@ namespace eLiquidCalc
             this.txtAroma5Pct.ReadOnly = true;
             this.txtAroma5Pct.Size = new System.Drawing.Size(52, 20);
             this.txtAroma5Pct.TabIndex = 20;
-            this.txtAroma5Pct.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtAroma5Pct.Validating += new System.ComponentModel.CancelEventHandler(this.Quantities_Validating);
             // 
             // label51
@@ -510,7 +506,6 @@ namespace eLiquidCalc
             this.txtAroma4Pct.ReadOnly = true;
             this.txtAroma4Pct.Size = new System.Drawing.Size(52, 20);
             this.txtAroma4Pct.TabIndex = 18;
-            this.txtAroma4Pct.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtAroma4Pct.Validating += new System.ComponentModel.CancelEventHandler(this.Quantities_Validating);
             // 
             // label43
@@ -537,7 +532,6 @@ namespace eLiquidCalc
             this.txtAromaDropsPerML.ReadOnly = true;
             this.txtAromaDropsPerML.Size = new System.Drawing.Size(49, 20);
             this.txtAromaDropsPerML.TabIndex = 22;
-            this.txtAromaDropsPerML.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // pbRecipe
             // 
@@ -601,7 +595,6 @@ namespace eLiquidCalc
             this.txtAroma1Pct.ReadOnly = true;
             this.txtAroma1Pct.Size = new System.Drawing.Size(52, 20);
             this.txtAroma1Pct.TabIndex = 12;
-            this.txtAroma1Pct.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtAroma1Pct.Validating += new System.ComponentModel.CancelEventHandler(this.Quantities_Validating);
             // 
             // label30
@@ -655,7 +648,6 @@ namespace eLiquidCalc
             this.txtAroma2Pct.ReadOnly = true;
             this.txtAroma2Pct.Size = new System.Drawing.Size(52, 20);
             this.txtAroma2Pct.TabIndex = 14;
-            this.txtAroma2Pct.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtAroma2Pct.Validating += new System.ComponentModel.CancelEventHandler(this.Quantities_Validating);
             // 
             // label31
@@ -709,7 +701,6 @@ namespace eLiquidCalc
             this.txtAroma3Pct.ReadOnly = true;
             this.txtAroma3Pct.Size = new System.Drawing.Size(52, 20);
             this.txtAroma3Pct.TabIndex = 16;
-            this.txtAroma3Pct.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtAroma3Pct.Validating += new System.ComponentModel.CancelEventHandler(this.Quantities_Validating);
             // 
             // label33
@@ -766,7 +757,6 @@ namespace eLiquidCalc
             this.txtBaseDropsPerML.ReadOnly = true;
             this.txtBaseDropsPerML.Size = new System.Drawing.Size(49, 20);
             this.txtBaseDropsPerML.TabIndex = 21;
-            this.txtBaseDropsPerML.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txtBase2VGPct
             // 
@@ -777,7 +767,6 @@ namespace eLiquidCalc
             this.txtBase2VGPct.ReadOnly = true;
             this.txtBase2VGPct.Size = new System.Drawing.Size(45, 20);
             this.txtBase2VGPct.TabIndex = 9;
-            this.txtBase2VGPct.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtBase2VGPct.Validated += new System.EventHandler(this.txtBase2VGPct_Validated);
             // 
             // txtBase2PGPct
@@ -789,7 +778,6 @@ namespace eLiquidCalc
             this.txtBase2PGPct.ReadOnly = true;
             this.txtBase2PGPct.Size = new System.Drawing.Size(45, 20);
             this.txtBase2PGPct.TabIndex = 8;
-            this.txtBase2PGPct.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtBase2PGPct.Validated += new System.EventHandler(this.txtBase2PGPct_Validated);
             // 
             // txtBase1VGPct
@@ -801,7 +789,6 @@ namespace eLiquidCalc
             this.txtBase1VGPct.ReadOnly = true;
             this.txtBase1VGPct.Size = new System.Drawing.Size(45, 20);
             this.txtBase1VGPct.TabIndex = 6;
-            this.txtBase1VGPct.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtBase1VGPct.Validated += new System.EventHandler(this.txtBase1VGPct_Validated);
             // 
             // txtBase1PGPct
@@ -813,7 +800,6 @@ namespace eLiquidCalc
             this.txtBase1PGPct.ReadOnly = true;
             this.txtBase1PGPct.Size = new System.Drawing.Size(45, 20);
             this.txtBase1PGPct.TabIndex = 5;
-            this.txtBase1PGPct.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtBase1PGPct.Validated += new System.EventHandler(this.txtBase1PGPct_Validated);
             // 
             // label7
@@ -840,7 +826,6 @@ namespace eLiquidCalc
             this.txtNicStrength.ReadOnly = true;
             this.txtNicStrength.Size = new System.Drawing.Size(52, 20);
             this.txtNicStrength.TabIndex = 4;
-            this.txtNicStrength.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // label4
             // 
@@ -861,7 +846,6 @@ namespace eLiquidCalc
             this.txtNicVGPct.ReadOnly = true;
             this.txtNicVGPct.Size = new System.Drawing.Size(45, 20);
             this.txtNicVGPct.TabIndex = 3;
-            this.txtNicVGPct.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtNicVGPct.Validated += new System.EventHandler(this.txtNicVGPct_Validated);
             // 
             // label3
@@ -883,7 +867,6 @@ namespace eLiquidCalc
             this.txtNicPGPct.ReadOnly = true;
             this.txtNicPGPct.Size = new System.Drawing.Size(45, 20);
             this.txtNicPGPct.TabIndex = 2;
-            this.txtNicPGPct.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtNicPGPct.Validated += new System.EventHandler(this.txtNicPGPct_Validated);
             // 
             // label2
@@ -905,7 +888,6 @@ namespace eLiquidCalc
             this.txtDesiredVGPct.ReadOnly = true;
             this.txtDesiredVGPct.Size = new System.Drawing.Size(52, 20);
             this.txtDesiredVGPct.TabIndex = 24;
-            this.txtDesiredVGPct.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // label49
             // 

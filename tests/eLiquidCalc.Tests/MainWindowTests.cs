@@ -69,6 +69,8 @@ namespace eLiquidCalc.Tests
             {
                 Enter(form, "txtQtyToMake", 20);
                 Assert.Equal(3.33, Current(form).ResultNicBaseML);
+                Application.DoEvents();
+                Assert.Equal(3.33.ToString(), TestSupport.Get<Label>(form, "lblResultNicMl").Text);
                 Enter(form, "txtNicPGPct", 60);
                 Assert.Equal(40m, TestSupport.Get<NumericUpDown>(form, "txtNicVGPct").Value);
                 Enter(form, "txtBase1VGPct", 80);

@@ -1,0 +1,13 @@
+using System;
+
+namespace eLiquidCalc
+{
+    public partial class frmMain
+    {
+        protected override void OnLoad(EventArgs e)
+        {
+            Program.FollowCurrentItemChanges(this.recipeBindingSource, this);
+            base.OnLoad(e);
+        }
+    }
+}
