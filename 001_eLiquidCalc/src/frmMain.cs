@@ -343,6 +343,8 @@ namespace eLiquidCalc
         private void txtNicPGPct_Validated(object sender, EventArgs e)
         {
             Recipe recipe = this.recipeBindingSource.Current as Recipe;
+            if (recipe == null)
+                return;
             this.txtNicPGPct.DataBindings["Value"].WriteValue();
             // PG and VG of the nicotine base always add up to 100. A null PG counts as 0, so VG
             // becomes 100; PG 70 gives VG 30.
@@ -355,6 +357,8 @@ namespace eLiquidCalc
         private void txtNicVGPct_Validated(object sender, EventArgs e)
         {
             Recipe recipe = this.recipeBindingSource.Current as Recipe;
+            if (recipe == null)
+                return;
             this.txtNicVGPct.DataBindings["Value"].WriteValue();
             recipe.NicotinBasePGPct = 100 - (recipe.NicotinBaseVGPct.HasValue ? recipe.NicotinBaseVGPct.Value : 0);
             this.txtNicPGPct.Value = Convert.ToDecimal(recipe.NicotinBasePGPct.Value);
@@ -364,6 +368,8 @@ namespace eLiquidCalc
         private void txtBase1PGPct_Validated(object sender, EventArgs e)
         {
             Recipe recipe = this.recipeBindingSource.Current as Recipe;
+            if (recipe == null)
+                return;
             this.txtBase1PGPct.DataBindings["Value"].WriteValue();
             recipe.Base1VGPct = 100 - (recipe.Base1PGPct.HasValue ? recipe.Base1PGPct.Value : 0);
             this.txtBase1VGPct.Value = Convert.ToDecimal(recipe.Base1VGPct.Value);
@@ -373,6 +379,8 @@ namespace eLiquidCalc
         private void txtBase1VGPct_Validated(object sender, EventArgs e)
         {
             Recipe recipe = this.recipeBindingSource.Current as Recipe;
+            if (recipe == null)
+                return;
             this.txtBase1VGPct.DataBindings["Value"].WriteValue();
             recipe.Base1PGPct = 100 - (recipe.Base1VGPct.HasValue ? recipe.Base1VGPct.Value : 0);
             this.txtBase1PGPct.Value = Convert.ToDecimal(recipe.Base1PGPct.Value);
@@ -382,6 +390,8 @@ namespace eLiquidCalc
         private void txtBase2PGPct_Validated(object sender, EventArgs e)
         {
             Recipe recipe = this.recipeBindingSource.Current as Recipe;
+            if (recipe == null)
+                return;
             this.txtBase2PGPct.DataBindings["Value"].WriteValue();
             recipe.Base2VGPct = 100 - (recipe.Base2PGPct.HasValue ? recipe.Base2PGPct.Value : 0);
             this.txtBase2VGPct.Value = Convert.ToDecimal(recipe.Base2VGPct.Value);
@@ -391,6 +401,8 @@ namespace eLiquidCalc
         private void txtBase2VGPct_Validated(object sender, EventArgs e)
         {
             Recipe recipe = this.recipeBindingSource.Current as Recipe;
+            if (recipe == null)
+                return;
             this.txtBase2VGPct.DataBindings["Value"].WriteValue();
             recipe.Base2PGPct = 100 - (recipe.Base2VGPct.HasValue ? recipe.Base2VGPct.Value : 0);
             this.txtBase2PGPct.Value = Convert.ToDecimal(recipe.Base2PGPct);

@@ -221,7 +221,7 @@ namespace eLiquidCalc.Tests
                 Assert.Equal("Own", Program.DC.Recipes.Single().RecipeName);
                 Assert.Equal(0, TestSupport.Get<BindingSource>(form, "recipeBindingSource").Count);
                 Assert.False(TestSupport.Get<GroupBox>(form, "gbBaseData").Enabled);
-                form.Close();
+                Assert.Null(TestSupport.Close(form));
             }
         }
 

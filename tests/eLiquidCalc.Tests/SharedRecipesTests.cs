@@ -163,13 +163,7 @@ namespace eLiquidCalc.Tests
                 TestSupport.Answering(DialogResult.Yes, () => TestSupport.Click(form, "btnDelete_Click"));
                 Assert.Equal("Megosztott receptek böngészése (0 recept)", form.Text);
                 Assert.Equal(0, Grid(form).Rows.Count);
-                // Mono validates every control on closing: with no recipe left this must not throw.
-                Exception thrown = null;
-                System.Threading.ThreadExceptionEventHandler caught = (s, e) => thrown = e.Exception;
-                Application.ThreadException += caught;
-                form.Close();
-                Application.ThreadException -= caught;
-                Assert.Null(thrown);
+                Assert.Null(TestSupport.Close(form));
             }
             TestSupport.Reopen();
             Assert.Null(Shared());

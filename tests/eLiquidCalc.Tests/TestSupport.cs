@@ -63,6 +63,20 @@ namespace eLiquidCalc.Tests
         }
 
         /// <summary>
+        /// Closes the form and returns what was thrown meanwhile: Mono validates every control on
+        /// closing, so with no recipe left no handler may fail.
+        /// </summary>
+        public static Exception Close(Form form)
+        {
+            Exception thrown = null;
+            System.Threading.ThreadExceptionEventHandler caught = (s, e) => thrown = e.Exception;
+            Application.ThreadException += caught;
+            form.Close();
+            Application.ThreadException -= caught;
+            return thrown;
+        }
+
+        /// <summary>
         /// Answers every message box and modal dialog that opens while the action runs, and
         /// returns the texts of the message boxes.
         /// </summary>
