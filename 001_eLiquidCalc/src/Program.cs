@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using eLiquidCalc.Data;
 
@@ -68,14 +69,41 @@ namespace eLiquidCalc
             };
         }
 
+        /// <summary>
+        /// Mono's CurrencyManager reads the current item at its old position when the source is
+        /// given a shorter list, and throws, before it moves the position into the list as .NET
+        /// does; the swap is announced first, so the position is moved then. Mono's list controls
+        /// also lose their selection when their items are reloaded, where .NET selects the position
+        /// again; this selects it in the form's list controls over the source.
+        /// </summary>
+        internal static void FollowListResets(BindingSource source, Control form)
+        {
+            CurrencyManager manager = source.CurrencyManager;
+            source.ListChanged += (s, e) =>
+            {
+                if (e.ListChangedType == ListChangedType.PropertyDescriptorChanged && manager.Position >= manager.Count)
+                    typeof(CurrencyManager).GetField("listposition", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(manager, manager.Count - 1);
+            };
+            manager.ItemChanged += (s, e) =>
+            {
+                if (e.Index == -1)
+                    foreach (ListControl list in Controls(form).OfType<ListControl>().Where(L => L.DataSource == source))
+                        list.SelectedIndex = manager.Position;
+            };
+        }
+
         private static IEnumerable<Binding> Bindings(Control parent)
+        {
+            return Controls(parent).SelectMany(C => C.DataBindings.Cast<Binding>());
+        }
+
+        private static IEnumerable<Control> Controls(Control parent)
         {
             foreach (Control control in parent.Controls)
             {
-                foreach (Binding binding in control.DataBindings)
-                    yield return binding;
-                foreach (Binding binding in Bindings(control))
-                    yield return binding;
+                yield return control;
+                foreach (Control child in Controls(control))
+                    yield return child;
             }
         }
 

@@ -7,6 +7,7 @@ namespace eLiquidCalc
         protected override void OnLoad(EventArgs e)
         {
             Program.FollowCurrentItemChanges(this.recipeBindingSource, this);
+            Program.FollowListResets(this.recipeBindingSource, this);
             base.OnLoad(e);
         }
     }

@@ -28,6 +28,14 @@ namespace eLiquidCalc.Tests
             return (Recipe)TestSupport.Get<BindingSource>(form, "recipeBindingSource").Current;
         }
 
+        /// <summary>
+        /// The name in the "Receptek:" box, which must be the current recipe's.
+        /// </summary>
+        private static string Shown(frmMain form)
+        {
+            return TestSupport.Get<ComboBox>(form, "cmbRecipes").Text;
+        }
+
         private static Recipe Imported(string name)
         {
             return new Recipe(name) { RecipeType = (int)RecipeType.Imported };
@@ -58,6 +66,7 @@ namespace eLiquidCalc.Tests
                 Assert.Equal(new Point(123, 45), form.Location);
                 Assert.True(TestSupport.Get<ToolStripMenuItem>(form, "mnuShowImportedRecipes").Checked);
                 Assert.Equal(imported.RecipeGUID, Current(form).RecipeGUID);
+                Assert.Equal("Imported C", Shown(form));
                 form.Close();
             }
         }
@@ -128,18 +137,22 @@ namespace eLiquidCalc.Tests
         [Fact]
         public void DeleteAsksFirstAndRemovesOnlyAfterYes()
         {
-            using (frmMain form = Open(new Recipe("A"), new Recipe("B")))
+            using (frmMain form = Open(new Recipe("A"), new Recipe("B"), new Recipe("C")))
             {
+                TestSupport.Get<BindingSource>(form, "recipeBindingSource").Position = 2;
                 string[] asked = TestSupport.Answering(DialogResult.No, () => TestSupport.Call(form, "frmMain_KeyUp", form, new KeyEventArgs(Keys.Delete)));
                 Assert.Contains(asked, T => T.Contains("Biztosan törli a receptet?"));
-                Assert.Equal(2, Program.DC.Recipes.Count());
+                Assert.Equal(3, Program.DC.Recipes.Count());
 
+                // The last recipe is deleted: the book shows the one before it.
                 TestSupport.Answering(DialogResult.Yes, () => TestSupport.Click(form, "btnDelete_Click"));
-                Assert.Equal("B", Program.DC.Recipes.Single().RecipeName);
+                Assert.Equal(new[] { "A", "B" }, Program.DC.Recipes.Select(R => R.RecipeName).OrderBy(N => N));
                 Assert.Equal("B", Current(form).RecipeName);
-                form.Close();
+                Assert.Equal("B", Shown(form));
+                Assert.Null(TestSupport.Close(form));
             }
-            Assert.Equal("B", TestSupport.Reopen().Recipes.Single().RecipeName);
+            Assert.Equal(2, TestSupport.Reopen().Recipes.Count());
+            Assert.Equal(Program.DC.Recipes.Single(R => R.RecipeName == "B").RecipeGUID, Registry.ReadKey("LastRecipeGUID", ""));
         }
 
         [Fact]
@@ -159,15 +172,19 @@ namespace eLiquidCalc.Tests
         [Fact]
         public void ToolsMenuSwitchesBetweenOwnAndOtherBook()
         {
-            using (frmMain form = Open(new Recipe("Own"), Imported("Other 2"), Imported("Other 1")))
+            using (frmMain form = Open(new Recipe("Own 1"), new Recipe("Own 2"), new Recipe("Own 3"), Imported("Other 2"), Imported("Other 1")))
             {
+                // The other book is shorter than the position in the own book.
+                TestSupport.Get<BindingSource>(form, "recipeBindingSource").Position = 2;
                 TestSupport.Click(form, "mnuShowImportedRecipes_Click");
                 Assert.Equal(new[] { "Other 1", "Other 2" }, TestSupport.Get<BindingSource>(form, "recipeBindingSource").Cast<Recipe>().Select(R => R.RecipeName));
+                Assert.Equal(Current(form).RecipeName, Shown(form));
                 Assert.True(TestSupport.Get<Button>(form, "btnCopyToOwnRecipeBook").Visible);
                 TestSupport.Click(form, "mnuShowOwnRecipes_Click");
-                Assert.Equal("Own", Current(form).RecipeName);
+                Assert.Equal("Own 1", Current(form).RecipeName);
+                Assert.Equal("Own 1", Shown(form));
                 Assert.True(TestSupport.Get<ToolStripMenuItem>(form, "mnuShowOwnRecipes").Checked);
-                form.Close();
+                Assert.Null(TestSupport.Close(form));
             }
         }
 
@@ -181,13 +198,14 @@ namespace eLiquidCalc.Tests
             File.WriteAllLines(Path.Combine(folder, "Masik.rec"), lines.Take(3));
             using (frmMain form = Open(Imported("Epres")))
             {
-                string[] said = TestSupport.Answering(DialogResult.OK, () => ImportFiles(form, folder, "Epres.rec", "Masik.rec"));
+                string[] said = TestSupport.Answering(DialogResult.OK, () => ImportFiles(form, folder, "Masik.rec", "Epres.rec"));
                 Assert.Contains(said, T => T.Contains("2 recept importálva."));
                 Recipe epres = Program.DC.Recipes.Single(R => R.RecipeName == "Epres");
                 Assert.Equal(new double?[] { 18, 30, 5.5, 4.5, 70, 16 }, new[] { epres.NicotinBaseStrength, epres.DesiredQtyML, epres.Aroma1Pct, epres.Aroma2Pct, epres.DesiredVgPct, epres.DesiredNicStrength });
                 Assert.Equal("Vanília", epres.Aroma2Name);
                 Assert.True(TestSupport.Get<ToolStripMenuItem>(form, "mnuShowImportedRecipes").Checked);
                 Assert.Equal(2, TestSupport.Get<BindingSource>(form, "recipeBindingSource").Count);
+                Assert.Equal(Current(form).RecipeName, Shown(form));
                 form.Close();
             }
         }
@@ -228,18 +246,20 @@ namespace eLiquidCalc.Tests
         [Fact]
         public void CopyFromTheOtherBookMakesAnOwnRecipe()
         {
-            Recipe other = Imported("Other");
+            Recipe other = Imported("Other C");
             other.Aroma1Name = "Menta";
-            using (frmMain form = Open(other))
+            using (frmMain form = Open(new Recipe("Alma"), Imported("Other A"), Imported("Other B"), other))
             {
                 TestSupport.Click(form, "mnuShowImportedRecipes_Click");
+                TestSupport.Get<BindingSource>(form, "recipeBindingSource").Position = 2;
                 TestSupport.Answering(DialogResult.Yes, () => TestSupport.Click(form, "btnCopyToOwnRecipeBook_Click"));
-                Recipe copy = Program.DC.Recipes.Single(R => R.RecipeType == (int)RecipeType.Own);
-                Assert.Equal("Other", copy.RecipeName);
+                Recipe copy = Program.DC.Recipes.Single(R => R.RecipeType == (int)RecipeType.Own && R.RecipeName != "Alma");
+                Assert.Equal("Other C", copy.RecipeName);
                 Assert.Equal("Menta", copy.Aroma1Name);
                 Assert.True(TestSupport.Get<ToolStripMenuItem>(form, "mnuShowOwnRecipes").Checked);
+                // The position of the book left, 3, is held to the own book's last recipe.
                 Assert.Equal(copy, Current(form));
-                form.Close();
+                Assert.Null(TestSupport.Close(form));
             }
         }
 

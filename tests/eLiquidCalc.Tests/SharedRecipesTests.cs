@@ -156,17 +156,21 @@ namespace eLiquidCalc.Tests
         public void DeletesACopyNotUploadedYet()
         {
             TestSupport.NewDatabase();
+            Add("Anna mentája", 2, R => R.CreatorName = "Anna");
             AddOwnWithCopy(out Recipe copy);
             using (var form = OpenWindow())
             {
+                // The copy is the last of the list.
+                Source(form).Position = 1;
                 Assert.True(TestSupport.Get<Button>(form, "btnDelete").Visible);
                 TestSupport.Answering(DialogResult.Yes, () => TestSupport.Click(form, "btnDelete_Click"));
-                Assert.Equal("Megosztott receptek böngészése (0 recept)", form.Text);
-                Assert.Equal(0, Grid(form).Rows.Count);
+                Assert.Equal("Megosztott receptek böngészése (1 recept)", form.Text);
+                Assert.Equal("Anna mentája", ((Recipe)Source(form).Current).RecipeName);
+                Assert.Equal(1, Grid(form).Rows.Count);
                 Assert.Null(TestSupport.Close(form));
             }
             TestSupport.Reopen();
-            Assert.Null(Shared());
+            Assert.Equal("Anna mentája", Shared().RecipeName);
         }
 
         [Fact]
