@@ -92,6 +92,27 @@ namespace eLiquidCalc
             };
         }
 
+        /// <summary>
+        /// Mono's Binding drops the formattingEnabled of its constructor, so the format strings of
+        /// the designers' bindings, all made with it set, are set to work again. Mono's
+        /// NumericUpDown also marks a text that it writes itself, and when the text already reads
+        /// so (5,00 after 5) the mark stays and takes the user's next change for its own: the box
+        /// then keeps its value. A text that does not show the value is the user's, so it is marked
+        /// as such.
+        /// </summary>
+        internal static void FollowFormatsAndTypedNumbers(Control form)
+        {
+            foreach (Binding binding in Bindings(form))
+                binding.FormattingEnabled = true;
+            PropertyInfo userEdit = typeof(UpDownBase).GetProperty("UserEdit", BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (NumericUpDown box in Controls(form).OfType<NumericUpDown>())
+                box.TextChanged += (s, e) =>
+                {
+                    if (!(bool)userEdit.GetValue(box) && box.Text != box.Value.ToString((box.ThousandsSeparator ? "N" : "F") + box.DecimalPlaces, CultureInfo.CurrentCulture))
+                        userEdit.SetValue(box, true);
+                };
+        }
+
         private static IEnumerable<Binding> Bindings(Control parent)
         {
             return Controls(parent).SelectMany(C => C.DataBindings.Cast<Binding>());

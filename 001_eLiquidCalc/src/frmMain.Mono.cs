@@ -8,6 +8,7 @@ namespace eLiquidCalc
         {
             Program.FollowCurrentItemChanges(this.recipeBindingSource, this);
             Program.FollowListResets(this.recipeBindingSource, this);
+            Program.FollowFormatsAndTypedNumbers(this);
             base.OnLoad(e);
         }
     }

@@ -96,6 +96,20 @@ namespace eLiquidCalc.Tests
         }
 
         [Fact]
+        public void ASecondValueTypedIntoABoxIsTaken()
+        {
+            using (frmMain form = Open(new Recipe("Mix")))
+            {
+                TestSupport.Type(form, "txtAroma1Pct", "5");
+                Assert.Equal(5, Current(form).Aroma1Pct);
+                TestSupport.Type(form, "txtAroma1Pct", "7");
+                Assert.Equal(7, Current(form).Aroma1Pct);
+                Assert.Equal("7,00", TestSupport.Get<NumericUpDown>(form, "txtAroma1Pct").Text);
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void WaterAndAromasAreHeldToHundredPercent()
         {
             using (frmMain form = Open(new Recipe("Mix") { DesiredWaterPct = 60, Aroma1Pct = 25 }))

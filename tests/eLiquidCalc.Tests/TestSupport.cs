@@ -63,6 +63,19 @@ namespace eLiquidCalc.Tests
         }
 
         /// <summary>
+        /// Puts the text into a box's own text box, as typing over it does, and leaves the box
+        /// for the next control, as Tab does.
+        /// </summary>
+        public static void Type(Form form, string control, string text)
+        {
+            NumericUpDown box = Get<NumericUpDown>(form, control);
+            box.Focus();
+            box.Controls.OfType<TextBox>().Single().Text = text;
+            form.SelectNextControl(box, true, true, true, true);
+            Application.DoEvents();
+        }
+
+        /// <summary>
         /// Closes the form and returns what was thrown meanwhile: Mono validates every control on
         /// closing, so with no recipe left no handler may fail.
         /// </summary>
