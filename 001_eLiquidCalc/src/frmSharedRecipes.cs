@@ -276,10 +276,11 @@ namespace eLiquidCalc
             {
                 return;
             }
+            // Below the pointer, so that the tooltip does not take the click meant for the box.
             this.MouseToolTip.Show(
                 string.Format("{0:N1}", recipe.UserRating.HasValue ? recipe.UserRating.Value : 0),
                 this,
-                this.PointToClient(MousePosition),
+                this.PointToClient(MousePosition) + new Size(0, SystemInformation.CursorSize.Height),
                 Int32.MaxValue);
         }
 
@@ -311,7 +312,7 @@ namespace eLiquidCalc
             this.MouseToolTip.Show(
                 string.Format("{0:N1}", e.Button == System.Windows.Forms.MouseButtons.Left ? ratingValue : recipe.UserRating.HasValue ? recipe.UserRating.Value : 0),
                 this,
-                this.PointToClient(MousePosition),
+                this.PointToClient(MousePosition) + new Size(0, SystemInformation.CursorSize.Height),
                 Int32.MaxValue);
         }
 
@@ -464,6 +465,8 @@ namespace eLiquidCalc
                 {
                     //Ha van hely, akkor ráigazít
                     ((NumericUpDown)sender).Value = Convert.ToDecimal(100d - (currentValue - Convert.ToDouble(((NumericUpDown)sender).Value)));
+                    // The binding may have taken the typed value already; the corrected one replaces it.
+                    ((NumericUpDown)sender).DataBindings["Value"].WriteValue();
                     e.Cancel = false;
                     return;
                 }

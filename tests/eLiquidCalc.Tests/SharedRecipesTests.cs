@@ -153,6 +153,21 @@ namespace eLiquidCalc.Tests
         }
 
         [Fact]
+        public void WaterAndAromasOfTheOwnCopyAreHeldToHundredPercent()
+        {
+            TestSupport.NewDatabase();
+            AddOwnWithCopy(out Recipe copy, R => { R.DesiredWaterPct = 10; R.Aroma1Pct = 80; });
+            using (var form = OpenWindow())
+            {
+                TestSupport.Type(form, "txtAroma2Pct", "20");
+                Assert.Equal(10m, TestSupport.Get<NumericUpDown>(form, "txtAroma2Pct").Value);
+                form.Close();
+            }
+            TestSupport.Reopen();
+            Assert.Equal(10, Shared().Aroma2Pct);
+        }
+
+        [Fact]
         public void DeletesACopyNotUploadedYet()
         {
             TestSupport.NewDatabase();
