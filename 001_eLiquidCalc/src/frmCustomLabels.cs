@@ -39,7 +39,7 @@ namespace eLiquidCalc
             Recipe recipe = cmbRecipes.SelectedItem as Recipe;
             if (recipe == null)
             {
-                MessageBox.Show("Nincs kiválasztott recept.", Properties.Resources.Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Properties.Resources.NoRecipeSelected, Properties.Resources.Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             Recipe label = new Recipe(txtName.Text)

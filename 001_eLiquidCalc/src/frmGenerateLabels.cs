@@ -15,12 +15,13 @@ namespace eLiquidCalc
         }
 
         /// <summary>
-        /// One row for every recipe of the book, each starting at no labels.
+        /// One row for every recipe of the book, each starting at no labels. The count is kept as
+        /// typed, so that btnOK_Click sees and checks any text.
         /// </summary>
         private void frmGenerateLabels_Load(object sender, EventArgs e)
         {
             foreach (Recipe recipe in RecipeBook ?? new List<Recipe>())
-                dgvRecipes.Rows[dgvRecipes.Rows.Add(recipe.RecipeName, 0)].Tag = recipe;
+                dgvRecipes.Rows[dgvRecipes.Rows.Add(recipe.RecipeName, "0")].Tag = recipe;
         }
 
         /// <summary>
@@ -36,14 +37,14 @@ namespace eLiquidCalc
                 int count;
                 if (!int.TryParse(Convert.ToString(row.Cells[colCount.Index].Value), out count) || count < 0)
                 {
-                    MessageBox.Show("Hibás címkeszám: " + row.Cells[colName.Index].Value, Properties.Resources.ErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(string.Format(Properties.Resources.InvalidLabelCount, row.Cells[colName.Index].Value), Properties.Resources.ErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
                 for (int i = 0; i < count; i++) chosen.Add((Recipe)row.Tag);
             }
             if (chosen.Count == 0)
             {
-                MessageBox.Show("Nincs kiválasztva egy címke sem.", Properties.Resources.Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Properties.Resources.NoLabelSelected, Properties.Resources.Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             Program.PrintRecipes.AddRange(chosen);

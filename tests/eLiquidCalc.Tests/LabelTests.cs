@@ -64,7 +64,9 @@ namespace eLiquidCalc.Tests
                 form.Show();
                 SetCounts(form, "0", "0");
                 Assert.Equal(new[] { Properties.Resources.Warning + "\nNincs kiválasztva egy címke sem." }, TestSupport.Answering(DialogResult.OK, () => Click(form, "btnOK")));
-                SetCounts(form, "2", "x");
+                SetCounts(form, "3a", "2");
+                Assert.Equal(new[] { Properties.Resources.ErrorTitle + "\nHibás címkeszám: Eper" }, TestSupport.Answering(DialogResult.OK, () => Click(form, "btnOK")));
+                SetCounts(form, "0", "0x");
                 Assert.Equal(new[] { Properties.Resources.ErrorTitle + "\nHibás címkeszám: Menta" }, TestSupport.Answering(DialogResult.OK, () => Click(form, "btnOK")));
                 Assert.Equal(DialogResult.None, form.DialogResult);
                 Assert.Empty(Program.PrintRecipes);
@@ -126,7 +128,13 @@ namespace eLiquidCalc.Tests
         private static void SetCounts(Form form, params string[] counts)
         {
             DataGridView grid = TestSupport.Get<DataGridView>(form, "dgvRecipes");
-            for (int i = 0; i < counts.Length; i++) grid.Rows[i].Cells["colCount"].Value = counts[i];
+            for (int i = 0; i < counts.Length; i++)
+            {
+                // Typed into the cell, as a person does; the dialog's OK ends the last edit.
+                grid.CurrentCell = grid.Rows[i].Cells["colCount"];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = counts[i];
+            }
         }
 
         private static void Click(Form form, string button)

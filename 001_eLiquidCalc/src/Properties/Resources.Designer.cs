@@ -336,6 +336,14 @@ namespace eLiquidCalc.Properties
             }
         }
 
+        internal static string InvalidLabelCount
+        {
+            get
+            {
+                return ResourceManager.GetString("InvalidLabelCount", resourceCulture);
+            }
+        }
+
         internal static Bitmap key
         {
             get
@@ -404,6 +412,22 @@ namespace eLiquidCalc.Properties
             {
                 object obj = ResourceManager.GetObject("ok", resourceCulture);
                 return (Bitmap)obj;
+            }
+        }
+
+        internal static string NoLabelSelected
+        {
+            get
+            {
+                return ResourceManager.GetString("NoLabelSelected", resourceCulture);
+            }
+        }
+
+        internal static string NoRecipeSelected
+        {
+            get
+            {
+                return ResourceManager.GetString("NoRecipeSelected", resourceCulture);
             }
         }
 
