@@ -79,10 +79,11 @@ namespace eLiquidCalc
         internal static void FollowListResets(BindingSource source, Control form)
         {
             CurrencyManager manager = source.CurrencyManager;
+            FieldInfo listPosition = typeof(CurrencyManager).GetField("listposition", BindingFlags.Instance | BindingFlags.NonPublic);
             source.ListChanged += (s, e) =>
             {
                 if (e.ListChangedType == ListChangedType.PropertyDescriptorChanged && manager.Position >= manager.Count)
-                    typeof(CurrencyManager).GetField("listposition", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(manager, manager.Count - 1);
+                    listPosition.SetValue(manager, manager.Count - 1);
             };
             manager.ItemChanged += (s, e) =>
             {
@@ -118,7 +119,10 @@ namespace eLiquidCalc
             return Controls(parent).SelectMany(C => C.DataBindings.Cast<Binding>());
         }
 
-        private static IEnumerable<Control> Controls(Control parent)
+        /// <summary>
+        /// Every control under the parent, at any depth.
+        /// </summary>
+        internal static IEnumerable<Control> Controls(Control parent)
         {
             foreach (Control control in parent.Controls)
             {

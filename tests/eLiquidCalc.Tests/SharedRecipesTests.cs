@@ -41,7 +41,7 @@ namespace eLiquidCalc.Tests
 
         private static DataGridView Grid(Form form)
         {
-            return TestSupport.AllControls(form).OfType<DataGridView>().Single();
+            return Program.Controls(form).OfType<DataGridView>().Single();
         }
 
         private static Recipe Shared()
@@ -113,7 +113,7 @@ namespace eLiquidCalc.Tests
 
                 grid.CurrentCell = grid.Rows[0].Cells[0];
                 Assert.Equal("Béla", TestSupport.Get<TextBox>(form, "txtCreator").Text);
-                Assert.Equal("Jó & erős", TestSupport.AllControls(TestSupport.Get<Control>(form, "txtCommunityComment")).OfType<TextBox>().Single().Text);
+                Assert.Equal("Jó & erős", Program.Controls(TestSupport.Get<Control>(form, "txtCommunityComment")).OfType<TextBox>().Single().Text);
 
                 TestSupport.Call(grid, "OnColumnHeaderMouseClick", new DataGridViewCellMouseEventArgs(7, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
                 var view = TestSupport.Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView1");

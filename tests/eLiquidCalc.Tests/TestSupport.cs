@@ -104,7 +104,7 @@ namespace eLiquidCalc.Tests
                     {
                         if (!form.Modal || form.GetType().Name == "DialogForm") continue;
                         FieldInfo message = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                        texts.Add(string.Join("\n", AllControls(form).OfType<Label>().Select(L => L.Text)
+                        texts.Add(string.Join("\n", Program.Controls(form).OfType<Label>().Select(L => L.Text)
                             .Concat(new[] { form.Text, message == null ? "" : (string)message.GetValue(form) })));
                         form.DialogResult = answer;
                     }
@@ -113,15 +113,6 @@ namespace eLiquidCalc.Tests
                 action();
             }
             return texts.ToArray();
-        }
-
-        public static System.Collections.Generic.IEnumerable<Control> AllControls(Control parent)
-        {
-            foreach (Control child in parent.Controls)
-            {
-                yield return child;
-                foreach (Control grandChild in AllControls(child)) yield return grandChild;
-            }
         }
     }
 }
