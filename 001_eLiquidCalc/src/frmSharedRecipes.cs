@@ -214,7 +214,7 @@ namespace eLiquidCalc
             this.MouseToolTip.Show(
                 string.Format("{0:N1}  ({1:N0} értékelő)", recipe.CommunityRating.HasValue ? recipe.CommunityRating.Value : 0, recipe.CommunityRatingCount.HasValue ? recipe.CommunityRatingCount.Value : 0),
                 this,
-                this.PointToClient(MousePosition),
+                this.PointToClient(MousePosition) + new Size(0, SystemInformation.CursorSize.Height),
                 Int32.MaxValue);
         }
 
@@ -236,7 +236,7 @@ namespace eLiquidCalc
             this.MouseToolTip.Show(
                 string.Format("{0:N1}  ({1:N0} értékelő)", recipe.CommunityRating.HasValue ? recipe.CommunityRating.Value : 0, recipe.CommunityRatingCount.HasValue ? recipe.CommunityRatingCount.Value : 0),
                 this,
-                this.PointToClient(MousePosition),
+                this.PointToClient(MousePosition) + new Size(0, SystemInformation.CursorSize.Height),
                 Int32.MaxValue);
         }
 
@@ -263,7 +263,7 @@ namespace eLiquidCalc
             this.MouseToolTip.Show(
                 string.Format("{0:N1}", Convert.ToDouble(e.X) / 17),
                 this,
-                this.PointToClient(MousePosition),
+                this.PointToClient(MousePosition) + new Size(0, SystemInformation.CursorSize.Height),
                 Int32.MaxValue);
         }
 
