@@ -65,6 +65,9 @@ namespace eLiquidCalc
                     pending = false;
                     foreach (Binding binding in Bindings(form).Where(B => B.DataSource == source).ToList())
                         binding.ReadValue();
+                    // Mono's list controls show an item's new text only when they are drawn again.
+                    foreach (ListControl list in Controls(form).OfType<ListControl>().Where(L => L.DataSource == source))
+                        list.Invalidate();
                 }));
             };
         }
@@ -74,11 +77,17 @@ namespace eLiquidCalc
         /// given a shorter list, and throws, before it moves the position into the list as .NET
         /// does; the swap is announced first, so the position is moved then. Mono's list controls
         /// also lose their selection when their items are reloaded, where .NET selects the position
-        /// again; this selects it in the form's list controls over the source.
+        /// again; this selects it in the form's list controls over the source. Mono's Binding leaves
+        /// the control as it is when the list becomes empty, so the controls are given back what
+        /// they show here, called before the form's Load handler loads its data.
         /// </summary>
         internal static void FollowListResets(BindingSource source, Control form)
         {
             CurrencyManager manager = source.CurrencyManager;
+            var emptyListValues = Bindings(form).Where(B => B.DataSource == source)
+                .Select(B => new { B.Control, Property = TypeDescriptor.GetProperties(B.Control).Find(B.PropertyName, true) })
+                .Select(S => new { S.Control, S.Property, Value = S.Property.GetValue(S.Control) })
+                .ToList();
             FieldInfo listPosition = typeof(CurrencyManager).GetField("listposition", BindingFlags.Instance | BindingFlags.NonPublic);
             source.ListChanged += (s, e) =>
             {
@@ -90,6 +99,12 @@ namespace eLiquidCalc
                 if (e.Index == -1)
                     foreach (ListControl list in Controls(form).OfType<ListControl>().Where(L => L.DataSource == source))
                         list.SelectedIndex = manager.Position;
+                if (e.Index == -1 && manager.Count == 0)
+                    foreach (var shown in emptyListValues)
+                        if (shown.Value == null && shown.Control is ListControl)
+                            ((ListControl)shown.Control).SelectedIndex = -1;
+                        else
+                            shown.Property.SetValue(shown.Control, shown.Value);
             };
         }
 

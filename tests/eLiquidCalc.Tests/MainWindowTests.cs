@@ -76,6 +76,17 @@ namespace eLiquidCalc.Tests
         {
             using (frmMain form = Open(new Recipe("Mix")))
             {
+                // The new name is taken on leaving the box, and the "Receptek:" box is drawn again to show it.
+                bool redrawn = false;
+                TestSupport.Get<ComboBox>(form, "cmbRecipes").Invalidated += (s, e) => redrawn = true;
+                TextBox name = TestSupport.Get<TextBox>(form, "txtRecipeName");
+                name.Focus();
+                name.Text = "Alma";
+                form.SelectNextControl(name, true, true, true, true);
+                Application.DoEvents();
+                Assert.True(redrawn);
+                Assert.Equal("Alma", Shown(form));
+
                 Enter(form, "txtQtyToMake", 20);
                 Assert.Equal(3.33, Current(form).ResultNicBaseML);
                 Application.DoEvents();
@@ -91,6 +102,7 @@ namespace eLiquidCalc.Tests
             }
             TestSupport.Reopen();
             Recipe stored = Program.DC.Recipes.Single();
+            Assert.Equal("Alma", stored.RecipeName);
             Assert.Equal(new double?[] { 20, 60, 40, 20, 80, 50 },
                 new[] { stored.DesiredQtyML, stored.NicotinBasePGPct, stored.NicotinBaseVGPct, stored.Base1PGPct, stored.Base1VGPct, stored.DesiredVgPct });
         }
@@ -253,6 +265,10 @@ namespace eLiquidCalc.Tests
                 Assert.Equal("Own", Program.DC.Recipes.Single().RecipeName);
                 Assert.Equal(0, TestSupport.Get<BindingSource>(form, "recipeBindingSource").Count);
                 Assert.False(TestSupport.Get<GroupBox>(form, "gbBaseData").Enabled);
+                // The boxes no longer show the last deleted recipe.
+                Assert.Equal("", TestSupport.Get<TextBox>(form, "txtRecipeName").Text);
+                Assert.Equal(0m, TestSupport.Get<NumericUpDown>(form, "txtNicPGPct").Value);
+                Assert.Null(TestSupport.Get<PictureBox>(form, "pbRating").Image);
                 Assert.Null(TestSupport.Close(form));
             }
         }

@@ -171,7 +171,7 @@ namespace eLiquidCalc.Tests
         public void DeletesACopyNotUploadedYet()
         {
             TestSupport.NewDatabase();
-            Add("Anna mentája", 2, R => R.CreatorName = "Anna");
+            AddOwnWithCopy(out Recipe first, R => R.RecipeName = "Saját menta");
             AddOwnWithCopy(out Recipe copy);
             using (var form = OpenWindow())
             {
@@ -180,12 +180,19 @@ namespace eLiquidCalc.Tests
                 Assert.True(TestSupport.Get<Button>(form, "btnDelete").Visible);
                 TestSupport.Answering(DialogResult.Yes, () => TestSupport.Click(form, "btnDelete_Click"));
                 Assert.Equal("Megosztott receptek böngészése (1 recept)", form.Text);
-                Assert.Equal("Anna mentája", ((Recipe)Source(form).Current).RecipeName);
+                Assert.Equal("Saját menta", ((Recipe)Source(form).Current).RecipeName);
                 Assert.Equal(1, Grid(form).Rows.Count);
+
+                // The last copy is deleted: the boxes no longer show it.
+                TestSupport.Answering(DialogResult.Yes, () => TestSupport.Click(form, "btnDelete_Click"));
+                Assert.Equal("Megosztott receptek böngészése (0 recept)", form.Text);
+                Assert.Equal("", TestSupport.Get<TextBox>(form, "txtRecipeName").Text);
+                Assert.Equal(0m, TestSupport.Get<NumericUpDown>(form, "txtNicPGPct").Value);
+                Assert.Null(TestSupport.Get<PictureBox>(form, "pbOwnRating").Image);
                 Assert.Null(TestSupport.Close(form));
             }
             TestSupport.Reopen();
-            Assert.Equal("Anna mentája", Shared().RecipeName);
+            Assert.Null(Shared());
         }
 
         [Fact]
