@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -127,6 +128,16 @@ namespace eLiquidCalc
                     if (!(bool)userEdit.GetValue(box) && box.Text != box.Value.ToString((box.ThousandsSeparator ? "N" : "F") + box.DecimalPlaces, CultureInfo.CurrentCulture))
                         userEdit.SetValue(box, true);
                 };
+        }
+
+        /// <summary>
+        /// Where a tooltip opens beside the pointer: the pointer's place in the control, one cursor
+        /// height lower. Under Mono a tooltip opened at the pointer takes it from the box beneath,
+        /// which then hides the tooltip again.
+        /// </summary>
+        internal static Point BelowPointer(Control control)
+        {
+            return control.PointToClient(Control.MousePosition) + new Size(0, SystemInformation.CursorSize.Height);
         }
 
         private static IEnumerable<Binding> Bindings(Control parent)

@@ -125,7 +125,7 @@ namespace eLiquidCalc
 
             // The rating box is 170 pixels wide, so each rating point spans 17 pixels and the box
             // covers 0 to 10; a press at x = 85 shows 5.0.
-            MouseToolTip.Show((Convert.ToDouble(e.X) / 17).ToString("N1"), this, this.PointToClient(Control.MousePosition) + new Size(0, SystemInformation.CursorSize.Height), Int32.MaxValue);
+            MouseToolTip.Show((Convert.ToDouble(e.X) / 17).ToString("N1"), this, Program.BelowPointer(this), Int32.MaxValue);
         }
 
         private void pbRating_MouseEnter(object sender, EventArgs e)
@@ -137,7 +137,7 @@ namespace eLiquidCalc
             if (current == null)
                 return;
 
-            MouseToolTip.Show(string.Format("{0:N1}", current.UserRating), this, this.PointToClient(Control.MousePosition) + new Size(0, SystemInformation.CursorSize.Height), Int32.MaxValue);
+            MouseToolTip.Show(string.Format("{0:N1}", current.UserRating), this, Program.BelowPointer(this), Int32.MaxValue);
         }
 
         private void pbRating_MouseLeave(object sender, EventArgs e)
@@ -165,7 +165,7 @@ namespace eLiquidCalc
 
             // While the left button is held the tooltip previews the rating under the pointer.
             // Otherwise it shows the stored rating, or 0 when there is none.
-            MouseToolTip.Show((e.Button == MouseButtons.Left ? rating : (recipe.UserRating.HasValue ? recipe.UserRating.Value : 0)).ToString("N1"), this, this.PointToClient(Control.MousePosition) + new Size(0, SystemInformation.CursorSize.Height), Int32.MaxValue);
+            MouseToolTip.Show((e.Button == MouseButtons.Left ? rating : (recipe.UserRating.HasValue ? recipe.UserRating.Value : 0)).ToString("N1"), this, Program.BelowPointer(this), Int32.MaxValue);
         }
 
         private void pbRating_MouseUp(object sender, MouseEventArgs e)

@@ -214,7 +214,7 @@ namespace eLiquidCalc
             this.MouseToolTip.Show(
                 string.Format("{0:N1}  ({1:N0} értékelő)", recipe.CommunityRating.HasValue ? recipe.CommunityRating.Value : 0, recipe.CommunityRatingCount.HasValue ? recipe.CommunityRatingCount.Value : 0),
                 this,
-                this.PointToClient(MousePosition) + new Size(0, SystemInformation.CursorSize.Height),
+                Program.BelowPointer(this),
                 Int32.MaxValue);
         }
 
@@ -236,7 +236,7 @@ namespace eLiquidCalc
             this.MouseToolTip.Show(
                 string.Format("{0:N1}  ({1:N0} értékelő)", recipe.CommunityRating.HasValue ? recipe.CommunityRating.Value : 0, recipe.CommunityRatingCount.HasValue ? recipe.CommunityRatingCount.Value : 0),
                 this,
-                this.PointToClient(MousePosition) + new Size(0, SystemInformation.CursorSize.Height),
+                Program.BelowPointer(this),
                 Int32.MaxValue);
         }
 
@@ -263,7 +263,7 @@ namespace eLiquidCalc
             this.MouseToolTip.Show(
                 string.Format("{0:N1}", Convert.ToDouble(e.X) / 17),
                 this,
-                this.PointToClient(MousePosition) + new Size(0, SystemInformation.CursorSize.Height),
+                Program.BelowPointer(this),
                 Int32.MaxValue);
         }
 
@@ -276,11 +276,10 @@ namespace eLiquidCalc
             {
                 return;
             }
-            // Below the pointer, so that the tooltip does not take the click meant for the box.
             this.MouseToolTip.Show(
                 string.Format("{0:N1}", recipe.UserRating.HasValue ? recipe.UserRating.Value : 0),
                 this,
-                this.PointToClient(MousePosition) + new Size(0, SystemInformation.CursorSize.Height),
+                Program.BelowPointer(this),
                 Int32.MaxValue);
         }
 
@@ -312,7 +311,7 @@ namespace eLiquidCalc
             this.MouseToolTip.Show(
                 string.Format("{0:N1}", e.Button == System.Windows.Forms.MouseButtons.Left ? ratingValue : recipe.UserRating.HasValue ? recipe.UserRating.Value : 0),
                 this,
-                this.PointToClient(MousePosition) + new Size(0, SystemInformation.CursorSize.Height),
+                Program.BelowPointer(this),
                 Int32.MaxValue);
         }
 
