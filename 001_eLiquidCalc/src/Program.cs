@@ -97,10 +97,11 @@ namespace eLiquidCalc
             };
             manager.ItemChanged += (s, e) =>
             {
-                if (e.Index == -1)
-                    foreach (ListControl list in Controls(form).OfType<ListControl>().Where(L => L.DataSource == source))
-                        list.SelectedIndex = manager.Position;
-                if (e.Index == -1 && manager.Count == 0)
+                if (e.Index != -1)
+                    return;
+                foreach (ListControl list in Controls(form).OfType<ListControl>().Where(L => L.DataSource == source))
+                    list.SelectedIndex = manager.Position;
+                if (manager.Count == 0)
                     foreach (var shown in emptyListValues)
                         if (shown.Value == null && shown.Control is ListControl)
                             ((ListControl)shown.Control).SelectedIndex = -1;
