@@ -256,10 +256,10 @@ namespace eLiquidCalc.Data
             double vg2Dif = (DesiredQtyML != null ? DesiredQtyML.Value : 0) - vg2WithoutAF;
             double desiredVgML = (DesiredQtyML != null ? DesiredQtyML.Value : 0) * (DesiredVgPct != null ? DesiredVgPct.Value : 0) / 100;
 
-            // Base 1 alone is used when base 2 is off, or when base 1 alone hits the VG target
-            // exactly. It is also used when both single-base results miss on the same side and
-            // base 2 misses by more.
-            if (UseBase2 == null || !UseBase2.Value || DesiredVgPct == 100 - vg1Pct
+            // Base 1 alone is used when base 2 is off, when both bases give the same VG, or when
+            // base 1 alone hits the VG target exactly. It is also used when both single-base
+            // results miss on the same side and base 2 misses by more.
+            if (UseBase2 == null || !UseBase2.Value || vg2Dif == vg1Dif || DesiredVgPct == 100 - vg1Pct
                 || (vg1Dif > desiredVgML && vg2Dif > vg1Dif) || (vg1Dif < desiredVgML && vg2Dif < vg1Dif))
             {
                 ResultBase1ML = Math.Round(baseLeft, 2, MidpointRounding.ToEven);
@@ -318,9 +318,8 @@ namespace eLiquidCalc.Data
             Bitmap retImage = new Bitmap(170, 17);
 
             using (Graphics g = Graphics.FromImage(retImage))
+            using (Bitmap rating = Resources.Rating)
             {
-                Bitmap rating = Resources.Rating;
-
                 for (int i = 0; i < 10; i++)
                 {
                     // Row 0 of the sprite is drawn in every slot as the background. The fill is

@@ -18,6 +18,11 @@ namespace eLiquidCalc.Tests
             recipe.DesiredVgPct = 100;
             recipe.Calculate();
             Assert.Equal(new[] { 0, 10.0 }, new[] { recipe.ResultBase1ML, recipe.ResultBase2ML });
+
+            // Two bases of the same PG share give the same VG: base 1 alone is used.
+            recipe.Base2PGPct = 30;
+            recipe.Calculate();
+            Assert.Equal(new[] { 10.0, 0 }, new[] { recipe.ResultBase1ML, recipe.ResultBase2ML });
         }
 
         [Fact]
