@@ -26,7 +26,7 @@ namespace eLiquidCalc
         }
 
         /// <summary>
-        /// Save errors are swallowed so that closing is never blocked.
+        /// Save errors are reported, but closing is never blocked.
         /// </summary>
         private void frmSharedRecipes_FormClosing(object sender, FormClosingEventArgs e)
         {
@@ -34,14 +34,15 @@ namespace eLiquidCalc
             {
                 Program.DC.SubmitChanges();
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, Properties.Resources.ErrorTitle);
+            }
         }
 
         /// <summary>
         /// The rating column displays an image, so its order comes from the numeric
-        /// CommunityRating. Equal or missing ratings fall to the else branch and give 1, so this
-        /// comparison never returns 0.
+        /// CommunityRating. Equal ratings give 0, and a missing rating sorts before any rating.
         /// </summary>
         private void gridView1_CustomColumnSort(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnSortEventArgs e)
         {
@@ -52,14 +53,7 @@ namespace eLiquidCalc
             Recipe recipe1 = e.RowObject1 as Recipe;
             Recipe recipe2 = e.RowObject2 as Recipe;
 
-            if (recipe2.CommunityRating > recipe1.CommunityRating)
-            {
-                e.Result = -1;
-            }
-            else
-            {
-                e.Result = 1;
-            }
+            e.Result = Nullable.Compare(recipe1.CommunityRating, recipe2.CommunityRating);
             e.Handled = true;
         
         }
@@ -317,6 +311,7 @@ namespace eLiquidCalc
 
         private void pbOwnRating_MouseUp(object sender, MouseEventArgs e)
         {
+            if (e.Button != System.Windows.Forms.MouseButtons.Left) return;
             //Csak akkor ha be is kapcsolódik
             var recipe = (Recipe)this.recipeBindingSource.Current;
 

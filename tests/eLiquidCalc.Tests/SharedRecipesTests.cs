@@ -100,10 +100,12 @@ namespace eLiquidCalc.Tests
             TestSupport.NewDatabase();
             Add("Béla dohánya", 2, R => { R.Category = 0; R.CreatorName = "Béla"; R.CommunityRating = 8; R.ModifyDate = DateTime.Now.AddDays(-3); R.CommunityComment = "<p>Jó &amp; erős</p>"; });
             AddOwnWithCopy(out Recipe copy, R => { R.Category = 2; R.Aroma1Name = "Kávé aroma"; R.CommunityRating = 3; });
+            // An equal rating keeps its place behind the copy.
+            Add("Más", 2, R => R.CommunityRating = 3);
             using (var form = OpenWindow())
             {
                 DataGridView grid = Grid(form);
-                Assert.Equal("Megosztott receptek böngészése (2 recept)", form.Text);
+                Assert.Equal("Megosztott receptek böngészése (3 recept)", form.Text);
                 Assert.Equal(new[] { "Recept név", "Kategória", "Aroma 1", "Aroma 2", "Aroma 3", "Készítő", "Dátum", "Értékelés" }, grid.Columns.Cast<DataGridViewColumn>().Select(C => C.HeaderText));
                 Assert.Equal(new object[] { "Saját eper", "Kávé", "Kávé aroma", "Saját" }, new[] { 0, 1, 2, 5 }.Select(C => grid.Rows[1].Cells[C].Value));
                 Assert.Equal(copy.ModifyDate.Value.ToString("d"), grid.Rows[1].Cells[6].FormattedValue);
