@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -170,6 +171,8 @@ namespace eLiquidCalc
 
         private void pbRating_MouseUp(object sender, MouseEventArgs e)
         {
+            if (e.Button != MouseButtons.Left)
+                return;
             Recipe recipe = this.recipeBindingSource.Current as Recipe;
             if (recipe == null)
                 return;
@@ -565,10 +568,10 @@ namespace eLiquidCalc
                         double newValue;
                         while ((sLine = objReader.ReadLine()) != null)
                         {
-                            sLine = sLine.Replace(".", ",");
                             newValue = 0;
-                            // A line that does not parse, including a name line, yields 0.
-                            Double.TryParse(sLine, out newValue);
+                            // A line that does not parse, including a name line, yields 0. A dot
+                            // and a comma both stand for the decimal point, whatever the system's.
+                            Double.TryParse(sLine.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out newValue);
                             switch (i)
                             {
                                 case 0:
@@ -685,12 +688,18 @@ namespace eLiquidCalc
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                // Nothing of a failed import is kept: the replacements and inserts it queued are
+                // taken back.
+                var changes = Program.DC.GetChangeSet();
+                foreach (Recipe deleted in changes.Deletes) Program.DC.Recipes.InsertOnSubmit(deleted);
+                foreach (Recipe inserted in changes.Inserts) Program.DC.Recipes.DeleteOnSubmit(inserted);
+                MessageBox.Show(ex.Message, Properties.Resources.ErrorTitle);
             }
 
             // Runs after the catch, so the form is enabled again even when an exception ended the
-            // import early. Recipes queued before that exception are not inserted.
+            // import early.
             this.Enabled = true;
             gbProcessing.Visible = false;
             gbProcessing.SendToBack();
@@ -816,9 +825,7 @@ namespace eLiquidCalc
             Program.DC.Recipes.InsertOnSubmit(recipe);
             Program.DC.SubmitChanges();
 
-            // The count is taken before the switch, from the book being left; the position clamp
-            // keeps it inside the own book.
-            ChangeRecipeBook(DBManager.RecipeType.Own, RecipeBook.Count);
+            ChangeRecipeBook(DBManager.RecipeType.Own, recipe.RecipeGUID);
             txtRecipeName.Focus();
         }
 

@@ -3,7 +3,8 @@
 // IDbConnection (here Mono.Data.Sqlite). It reads the System.Data.Linq.Mapping attributes of the
 // entity, loads rows with plain SELECTs that LINQ to Objects then filters and sorts, hands back the
 // same object for the same row, and writes the inserts, changes and deletes since the last
-// SubmitChanges with parameterized SQL in one transaction.
+// SubmitChanges with parameterized SQL in one transaction; GetChangeSet lists the pending inserts
+// and deletes.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -49,6 +50,16 @@ namespace Stubs.DataLinq
             foreach (ISubmittable table in tables.Values) table.AcceptChanges();
         }
 
+        /// <summary>
+        /// The inserts and deletes that the next SubmitChanges would write.
+        /// </summary>
+        public ChangeSet GetChangeSet()
+        {
+            ChangeSet changes = new ChangeSet();
+            foreach (ISubmittable table in tables.Values) table.AddChanges(changes);
+            return changes;
+        }
+
         internal IDbCommand CreateCommand(string sql, IDbTransaction transaction, IEnumerable<object> values)
         {
             IDbCommand command = Connection.CreateCommand();
@@ -71,10 +82,23 @@ namespace Stubs.DataLinq
         }
     }
 
+    public sealed class ChangeSet
+    {
+        internal ChangeSet()
+        {
+            Inserts = new List<object>();
+            Deletes = new List<object>();
+        }
+
+        public IList<object> Inserts { get; private set; }
+        public IList<object> Deletes { get; private set; }
+    }
+
     internal interface ISubmittable
     {
         void Submit(IDbTransaction transaction);
         void AcceptChanges();
+        void AddChanges(ChangeSet changes);
     }
 
     internal sealed class MetaColumn
@@ -228,6 +252,12 @@ namespace Stubs.DataLinq
             inserts.Clear();
             deletes.Clear();
             changes.Clear();
+        }
+
+        void ISubmittable.AddChanges(ChangeSet changes)
+        {
+            foreach (T entity in inserts) changes.Inserts.Add(entity);
+            foreach (T entity in deletes) changes.Deletes.Add(entity);
         }
 
         private void Track(T entity)

@@ -1,7 +1,9 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using eLiquidCalc.Data;
 using Xunit;
@@ -224,7 +226,7 @@ namespace eLiquidCalc.Tests
             File.WriteAllLines(Path.Combine(folder, "Masik.rec"), lines.Take(3));
             using (frmMain form = Open(Imported("Epres")))
             {
-                string[] said = TestSupport.Answering(DialogResult.OK, () => ImportFiles(form, folder, "Masik.rec", "Epres.rec"));
+                string[] said = TestSupport.Answering(DialogResult.OK, () => ImportFiles(form, folder, null, "Masik.rec", "Epres.rec"));
                 Assert.Contains(said, T => T.Contains("2 recept importálva."));
                 Recipe epres = Program.DC.Recipes.Single(R => R.RecipeName == "Epres");
                 Assert.Equal(new double?[] { 18, 30, 5.5, 4.5, 70, 16 }, new[] { epres.NicotinBaseStrength, epres.DesiredQtyML, epres.Aroma1Pct, epres.Aroma2Pct, epres.DesiredVgPct, epres.DesiredNicStrength });
@@ -232,14 +234,39 @@ namespace eLiquidCalc.Tests
                 Assert.True(TestSupport.Get<ToolStripMenuItem>(form, "mnuShowImportedRecipes").Checked);
                 Assert.Equal(2, TestSupport.Get<BindingSource>(form, "recipeBindingSource").Count);
                 Assert.Equal(Current(form).RecipeName, Shown(form));
+
+                // On a system whose decimal separator is a dot, a comma still reads as one.
+                CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+                try
+                {
+                    TestSupport.Answering(DialogResult.OK, () => ImportFiles(form, folder, null, "Epres.rec"));
+                }
+                finally
+                {
+                    Thread.CurrentThread.CurrentCulture = culture;
+                }
+                epres = Program.DC.Recipes.Single(R => R.RecipeName == "Epres");
+                Assert.Equal(new double?[] { 5.5, 4.5 }, new[] { epres.Aroma1Pct, epres.Aroma2Pct });
+
+                // A file gone before it is read ends the import with a message, and the recipe it
+                // would have replaced stays.
+                string gone = Path.Combine(folder, "Torolt.rec");
+                File.WriteAllLines(gone, lines);
+                said = TestSupport.Answering(DialogResult.OK, () => ImportFiles(form, folder, () => File.Delete(gone), "Epres.rec", "Torolt.rec"));
+                Assert.Contains(said, T => T.Contains(Properties.Resources.ErrorTitle) && T.Contains("Torolt.rec"));
+                Program.DC.SubmitChanges();
+                Assert.Same(epres, Program.DC.Recipes.Single(R => R.RecipeName == "Epres"));
+                Assert.Equal(2, Program.DC.Recipes.Count());
                 form.Close();
             }
         }
 
         /// <summary>
-        /// Runs the import menu item, choosing the files in Mono's open dialog.
+        /// Runs the import menu item, choosing the files in Mono's open dialog; chosen runs once
+        /// the dialog has taken them.
         /// </summary>
-        private static void ImportFiles(frmMain form, string folder, params string[] files)
+        private static void ImportFiles(frmMain form, string folder, Action chosen, params string[] files)
         {
             OpenFileDialog dialog = TestSupport.Get<OpenFileDialog>(form, "openRecipesDialog");
             dialog.InitialDirectory = folder;
@@ -250,6 +277,7 @@ namespace eLiquidCalc.Tests
                 Application.Idle -= choose;
                 TestSupport.Get<ComboBox>(dialog, "fileNameComboBox").Text = string.Join(" ", files.Select(F => "\"" + F + "\""));
                 TestSupport.Get<Button>(dialog, "openSaveButton").PerformClick();
+                if (chosen != null) chosen();
             };
             Application.Idle += choose;
             TestSupport.Click(form, "mnuImportRecipes_Click");
@@ -278,16 +306,16 @@ namespace eLiquidCalc.Tests
         {
             Recipe other = Imported("Other C");
             other.Aroma1Name = "Menta";
-            using (frmMain form = Open(new Recipe("Alma"), Imported("Other A"), Imported("Other B"), other))
+            using (frmMain form = Open(new Recipe("Zold"), Imported("Other A"), Imported("Other B"), other))
             {
                 TestSupport.Click(form, "mnuShowImportedRecipes_Click");
                 TestSupport.Get<BindingSource>(form, "recipeBindingSource").Position = 2;
                 TestSupport.Answering(DialogResult.Yes, () => TestSupport.Click(form, "btnCopyToOwnRecipeBook_Click"));
-                Recipe copy = Program.DC.Recipes.Single(R => R.RecipeType == (int)RecipeType.Own && R.RecipeName != "Alma");
+                Recipe copy = Program.DC.Recipes.Single(R => R.RecipeType == (int)RecipeType.Own && R.RecipeName != "Zold");
                 Assert.Equal("Other C", copy.RecipeName);
                 Assert.Equal("Menta", copy.Aroma1Name);
                 Assert.True(TestSupport.Get<ToolStripMenuItem>(form, "mnuShowOwnRecipes").Checked);
-                // The position of the book left, 3, is held to the own book's last recipe.
+                // The own book shows the copy, wherever its name sorts.
                 Assert.Equal(copy, Current(form));
                 Assert.Null(TestSupport.Close(form));
             }
